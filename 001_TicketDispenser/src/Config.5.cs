@@ -2132,7 +2132,7 @@ namespace TicketDispenser
             // 
             // pictureBox1
             // 
-            this.pictureBox1.Image = global::TicketDispenser.Properties.Resources.turnero_logo;
+            this.pictureBox1.Image = global::Turnero.Properties.Resources.turnero_logo;
             this.pictureBox1.Location = new System.Drawing.Point(26, 93);
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.Size = new System.Drawing.Size(324, 71);
