@@ -235,6 +235,7 @@ namespace WindowsFormsApplication3
             this.notify_tickets.Icon = ((System.Drawing.Icon)(resources.GetObject("notify_tickets.Icon")));
             this.notify_tickets.Text = "Turnero Cliente";
             this.notify_tickets.Visible = true;
+            this.notify_tickets.BalloonTipClicked += new System.EventHandler(this.notify_tickets_BalloonTipClicked);
             // 
             // timer_tickets_pendientes
             // 

@@ -91,7 +91,7 @@ namespace WindowsFormsApplication3
                 mnu_configuracion.Items[0].Text = Turnero.Resources.clienteEN.client_m_configuration;
                 mnu_configuracion.Items[1].Text = Turnero.Resources.clienteEN.client_m_reset_conunter;
                 mnu_configuracion.Items[2].Text = Turnero.Resources.clienteEN.client_m_reset_marquee;
-                mnu_configuracion.Items[3].Text = Turnero.Resources.clienteEN.client_m_exit;
+                mnu_configuracion.Items[4].Text = Turnero.Resources.clienteEN.client_m_exit;
                 
                 //tickets
                 btn_viewtTickets.Text = "View pending Tickets";
@@ -107,7 +107,7 @@ namespace WindowsFormsApplication3
                 mnu_configuracion.Items[0].Text = Turnero.Resources.clientePT.client_m_configuration;
                 mnu_configuracion.Items[1].Text = Turnero.Resources.clientePT.client_m_reset_conunter;
                 mnu_configuracion.Items[2].Text = Turnero.Resources.clientePT.client_m_reset_marquee;
-                mnu_configuracion.Items[3].Text = Turnero.Resources.clientePT.client_m_exit;
+                mnu_configuracion.Items[4].Text = Turnero.Resources.clientePT.client_m_exit;
                 //tickets
                 btn_viewtTickets.Text = "Ver senhas pendentes";
             }/* PORTUGUEZ */
@@ -220,10 +220,6 @@ namespace WindowsFormsApplication3
                 cbox_grupo_llamado.Enabled = false;
             }
 
-            if (Turnero.Properties.Settings.Default.checkServerInfo == 1)
-            {
-                readConfigFromServer();
-            }
             //mostrar document
             if (Turnero.Properties.Settings.Default.show_document)
             {
@@ -244,6 +240,11 @@ namespace WindowsFormsApplication3
             puesto = Turnero.Properties.Settings.Default.puesto;
             puerto_local = Turnero.Properties.Settings.Default.puerto_local;
             mostrar = Turnero.Properties.Settings.Default.mostrar;
+            if (Turnero.Properties.Settings.Default.checkServerInfo == 1)
+            {
+                readConfigFromServer();
+            }
+            validarIdioma();
             if (Turnero.Properties.Settings.Default.idioma == 1)
             {
                 st_puesto.Text = "Puesto N° " + puesto;
@@ -320,7 +321,7 @@ namespace WindowsFormsApplication3
                     {
                         // Translate data bytes to a ASCII string.
                         data = System.Text.Encoding.ASCII.GetString(bytes, 0, i);
-                        GenerateXmlFromClient(Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase).Remove(0, 6) + "\\DataFromServer.xml", bytes);//nuevo xml para recibir los datos
+                        GenerateXmlFromClient(Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "DataFromServer.xml"), bytes);//nuevo xml para recibir los datos
 
                         // Process the data sent by the client.
                         data = data.ToUpper();
@@ -351,7 +352,7 @@ namespace WindowsFormsApplication3
         public void ReadGeneratedXmlFromClient()
         {
             dwFromClient = new DataWindow();
-            string filename = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetName().CodeBase).Remove(0, 6) + "\\DataFromServer.xml";
+            string filename = Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "DataFromServer.xml");
             StreamReader sr = new StreamReader(filename);
             XmlTextReader xr = new XmlTextReader(sr);
             xr.DtdProcessing = DtdProcessing.Ignore;
@@ -455,7 +456,7 @@ namespace WindowsFormsApplication3
 
                     cbox_grupo_llamado.Text = dwFromClient.Group;
                     Settings.Default.grupo = dwFromClient.Group; 
-                    wait_time = Convert.ToInt32(dwFromClient.T1);
+                    Settings.Default.wait_time = Convert.ToInt32(dwFromClient.T1);
 
                     if (dwFromClient.T3 == "1")
                     {
@@ -521,7 +522,7 @@ namespace WindowsFormsApplication3
                 }
             }
         }
-        public string GenerateXmlString(DataWindow dw_local)//Metodo para generar el XML que envia al servidor cada una de las opcines
+        public static string GenerateXmlString(DataWindow dw_local)//Metodo para generar el XML que envia al servidor cada una de las opcines
         {
             //Crear un nuevo documento xml
             XmlDocument mydoc = new XmlDocument();
@@ -1001,7 +1002,7 @@ namespace WindowsFormsApplication3
             }
         }
 
-        private static void Connect(String server, string message, int port)
+        internal static void Connect(String server, string message, int port)
         {
             try
             {
@@ -1276,6 +1277,11 @@ namespace WindowsFormsApplication3
                 }
             }
 
+        }
+
+        private void notify_tickets_BalloonTipClicked(object sender, EventArgs e)
+        {
+            new ViewTickets((cbox_grupo_llamado.SelectedIndex + 1).ToString()).ShowDialog();
         }
 
         private void timer_tickets_pendientes_Tick(object sender, EventArgs e)
