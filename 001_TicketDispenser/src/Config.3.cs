@@ -21,6 +21,9 @@ namespace TicketDispenser
             // further down.
             try
             {
+                // read_config runs again after a skin import; the lists start over.
+                printer1.Clear();
+                printer2.Clear();
                 string impresora;
                 foreach (string printer in PrinterSettings.InstalledPrinters)
                 {
@@ -168,14 +171,15 @@ namespace TicketDispenser
             num_alert_ancho.Value = (decimal)Properties.Settings.Default.alert_printing_ancho;
             num_alert_largo.Value = (decimal)Properties.Settings.Default.alert_printing_altura;
 
-            // Only the on state sets the checkbox. When the database is off, the URL box is
-            // disabled and the checkbox keeps its designer value.
+            // Only the on state sets the checkbox. When the database is off, the checkbox keeps its
+            // designer value and its rule disables the two server paths, their browse buttons and
+            // the counter option.
             if (Properties.Settings.Default.db_activated == 1)
             {
                 this.chk_bdd_activated.Checked = true;
             }
             else
-            { this.txt_url_server1.Enabled = false; }
+            { chk_bdd_activated_CheckedChanged(this, EventArgs.Empty); }
 
             // When letters are off, the letter limit box starts disabled. This is the same rule
             // that chk_letter_activated_CheckedChanged keeps when the box is toggled.
@@ -214,6 +218,7 @@ namespace TicketDispenser
             // Name. Keeping only properties of type Color leaves just the named colors.
             // Transparent is left out, and the names fit Color.FromName in
             // cbox_blackground_SelectedIndexChanged.
+            cbox_blackground.Items.Clear();
             PropertyInfo[] colorProperties =
             typeof(System.Drawing.Color).GetProperties();
             foreach (PropertyInfo prop in colorProperties)
@@ -225,6 +230,7 @@ namespace TicketDispenser
 
             // The same names are gathered again for the button color box, which keeps its own
             // Items collection.
+            cbox_button_color.Items.Clear();
             colorProperties =
             typeof(System.Drawing.Color).GetProperties();
             foreach (PropertyInfo prop in colorProperties)

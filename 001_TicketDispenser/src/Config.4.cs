@@ -89,7 +89,7 @@ namespace TicketDispenser
 
 
                 groupPrinter_prefix_letter_num.Text = "Prefix+Letter+Number";
-                cbox_print_key.Text = "Key";
+                lbl_printer_pln_key.Text = "Key:";
                 lbl_printer_pln_pos.Text = "Position:";
                 lbl_printer_pln_font.Text = "Font:";
                 lbl_printer_pln_size.Text = "Size:";
@@ -180,7 +180,7 @@ namespace TicketDispenser
 
 
                 groupPrinter_prefix_letter_num.Text = "Prefixo+Letra+Numero";
-                cbox_print_key.Text = "Tecla";
+                lbl_printer_pln_key.Text = "Tecla:";
                 lbl_printer_pln_pos.Text = "Posição:";
                 lbl_printer_pln_font.Text = "Fonte:";
                 lbl_printer_pln_size.Text = "Tamanho:";

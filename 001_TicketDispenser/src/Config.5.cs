@@ -1113,6 +1113,7 @@ namespace TicketDispenser
             this.chk_letter_activated.Size = new System.Drawing.Size(15, 14);
             this.chk_letter_activated.TabIndex = 4;
             this.chk_letter_activated.UseVisualStyleBackColor = true;
+            this.chk_letter_activated.CheckedChanged += new System.EventHandler(this.chk_letter_activated_CheckedChanged);
             // 
             // lbl_number_max
             // 

@@ -98,8 +98,8 @@ namespace TicketDispenser
 
         /// <summary>
         /// Loads all twelve groups from the settings and shows group 1. When the database is
-        /// enabled it also builds the connection strings and may replace the stored counters with
-        /// database values.
+        /// enabled it first builds the connection strings and may replace the stored counters with
+        /// database values, so the groups show the database counters.
         /// </summary>
         public lbl_letter()
         {
@@ -109,6 +109,41 @@ namespace TicketDispenser
             // ArgumentOutOfRangeException for a value above Maximum, so a stored number over the
             // designer's maximum would fail.
             num_counter.Maximum = Properties.Settings.Default.number_max;
+
+            if (Properties.Settings.Default.db_activated == 1)
+            {
+
+                // The designer leaves this checkbox disabled, and only this line enables it.
+                chk_reset_db.Enabled = true;
+
+                // Both strings stay empty unless db_activated is 1. Each group's gN_server setting
+                // picks which one that group uses.
+                myConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0; Data Source="+Properties.Settings.Default.bd_string+";";
+                myConnectionString2 = "Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + Properties.Settings.Default.bd_string2 + ";";
+
+                // The reads below need the connection strings built just above, so this flag works
+                // only together with db_activated.
+                if (Properties.Settings.Default.contador_bdd_activado == 1)
+                {
+                    // Each call replaces that group's letter and number in Properties.Settings in
+                    // memory only. Nothing is persisted until Save is called.
+                    leerBDDContador(1);
+                    leerBDDContador(2);
+                    leerBDDContador(3);
+                    leerBDDContador(4);
+                    leerBDDContador(5);
+                    leerBDDContador(6);
+                    leerBDDContador(7);
+                    leerBDDContador(8);
+                    leerBDDContador(9);
+                    leerBDDContador(10);
+                    leerBDDContador(11);
+                    leerBDDContador(12);
+                }
+
+
+            }
+
             g1_letter = Properties.Settings.Default.g1_letter;
             g1_number = Convert.ToInt32(Properties.Settings.Default.g1_number);
 
@@ -155,41 +190,6 @@ namespace TicketDispenser
             num_counter.Value = Convert.ToInt32(Properties.Settings.Default.g1_number);
             lbl_group1.ForeColor = Color.Red;
 
-
-
-            if (Properties.Settings.Default.db_activated == 1)
-            {
-
-                // The designer leaves this checkbox disabled, and only this line enables it.
-                chk_reset_db.Enabled = true;
-
-                // Both strings stay empty unless db_activated is 1. Each group's gN_server setting
-                // picks which one that group uses.
-                myConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0; Data Source="+Properties.Settings.Default.bd_string+";";
-                myConnectionString2 = "Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + Properties.Settings.Default.bd_string2 + ";";
-
-                // The reads below need the connection strings built just above, so this flag works
-                // only together with db_activated.
-                if (Properties.Settings.Default.contador_bdd_activado == 1)
-                {
-                    // Each call replaces that group's letter and number in Properties.Settings in
-                    // memory only. Nothing is persisted until Save is called.
-                    leerBDDContador(1);
-                    leerBDDContador(2);
-                    leerBDDContador(3);
-                    leerBDDContador(4);
-                    leerBDDContador(5);
-                    leerBDDContador(6);
-                    leerBDDContador(7);
-                    leerBDDContador(8);
-                    leerBDDContador(9);
-                    leerBDDContador(10);
-                    leerBDDContador(11);
-                    leerBDDContador(12);
-                }
-
-
-            }
 
 
             validaridioma();
@@ -724,8 +724,8 @@ namespace TicketDispenser
 
 
         /// <summary>
-        /// Copies all twelve working fields into Properties.Settings, writes them to the database,
-        /// then persists the settings and closes the form.
+        /// Copies all twelve working fields into Properties.Settings, writes the flagged groups to
+        /// the database, then persists the settings and closes the form.
         /// </summary>
         private void btn_save_Click(object sender, EventArgs e)
         {
@@ -771,21 +771,20 @@ namespace TicketDispenser
 
 
             // These calls must follow the assignments above, because actualizarBDDContador reads
-            // Properties.Settings rather than the gN fields. They are not gated by any setting, so
-            // each group's gN_server must be 1 or 2 with a built connection string, or Open
-            // throws.
-            actualizarBDDContador(1);
-            actualizarBDDContador(2);
-            actualizarBDDContador(3);
-            actualizarBDDContador(4);
-            actualizarBDDContador(5);
-            actualizarBDDContador(6);
-            actualizarBDDContador(7);
-            actualizarBDDContador(8);
-            actualizarBDDContador(9);
-            actualizarBDDContador(10);
-            actualizarBDDContador(11);
-            actualizarBDDContador(12);
+            // Properties.Settings rather than the gN fields. Only the groups that chk_reset_db
+            // flagged are written, so with the database off nothing is opened.
+            if (resetDB_g1 == 1) actualizarBDDContador(1);
+            if (resetDB_g2 == 1) actualizarBDDContador(2);
+            if (resetDB_g3 == 1) actualizarBDDContador(3);
+            if (resetDB_g4 == 1) actualizarBDDContador(4);
+            if (resetDB_g5 == 1) actualizarBDDContador(5);
+            if (resetDB_g6 == 1) actualizarBDDContador(6);
+            if (resetDB_g7 == 1) actualizarBDDContador(7);
+            if (resetDB_g8 == 1) actualizarBDDContador(8);
+            if (resetDB_g9 == 1) actualizarBDDContador(9);
+            if (resetDB_g10 == 1) actualizarBDDContador(10);
+            if (resetDB_g11 == 1) actualizarBDDContador(11);
+            if (resetDB_g12 == 1) actualizarBDDContador(12);
 
 
 
@@ -800,8 +799,8 @@ namespace TicketDispenser
 
 
         /// <summary>
-        /// Shows group 1 from Properties.Settings, not from the gN working fields, and marks its
-        /// label red and every other label black. The other eleven group handlers follow the same
+        /// Shows group 1 from its working fields, so edits made before switching groups are kept,
+        /// and marks its label red and every other label black. The other eleven group handlers follow the same
         /// pattern.
         /// </summary>
         private void lbl_group1_Click(object sender, EventArgs e)
@@ -811,8 +810,8 @@ namespace TicketDispenser
             // actual_group names. The letter is set before Value so that refreshGroup reads the
             // new group's letter.
             actual_group = 1;
-            lbl_letter_counter.Text = Properties.Settings.Default.g1_letter;
-            num_counter.Value = Convert.ToInt32(Properties.Settings.Default.g1_number);
+            lbl_letter_counter.Text = g1_letter;
+            num_counter.Value = g1_number;
             lbl_group1.ForeColor = Color.Red;
 
             lbl_group2.ForeColor = Color.Black;
@@ -831,8 +830,8 @@ namespace TicketDispenser
         private void lbl_group2_Click(object sender, EventArgs e)
         {
             actual_group = 2;
-            lbl_letter_counter.Text = Properties.Settings.Default.g2_letter;
-            num_counter.Value = Convert.ToInt32(Properties.Settings.Default.g2_number);
+            lbl_letter_counter.Text = g2_letter;
+            num_counter.Value = g2_number;
             lbl_group2.ForeColor = Color.Red;
 
 
@@ -852,8 +851,8 @@ namespace TicketDispenser
         private void lbl_group3_Click(object sender, EventArgs e)
         {
             actual_group = 3;
-            lbl_letter_counter.Text = Properties.Settings.Default.g3_letter;
-            num_counter.Value = Convert.ToInt32(Properties.Settings.Default.g3_number);
+            lbl_letter_counter.Text = g3_letter;
+            num_counter.Value = g3_number;
             lbl_group3.ForeColor = Color.Red;
 
 
@@ -873,8 +872,8 @@ namespace TicketDispenser
         private void lbl_group4_Click(object sender, EventArgs e)
         {
             actual_group = 4;
-            lbl_letter_counter.Text = Properties.Settings.Default.g4_letter;
-            num_counter.Value = Convert.ToInt32(Properties.Settings.Default.g4_number);
+            lbl_letter_counter.Text = g4_letter;
+            num_counter.Value = g4_number;
             lbl_group4.ForeColor = Color.Red;
 
 
@@ -896,8 +895,8 @@ namespace TicketDispenser
         private void lbl_group5_Click(object sender, EventArgs e)
         {
             actual_group = 5;
-            lbl_letter_counter.Text = Properties.Settings.Default.g5_letter;
-            num_counter.Value = Convert.ToInt32(Properties.Settings.Default.g5_number);
+            lbl_letter_counter.Text = g5_letter;
+            num_counter.Value = g5_number;
             lbl_group5.ForeColor = Color.Red;
 
 
@@ -920,8 +919,8 @@ namespace TicketDispenser
         {
             
             actual_group = 6;
-            lbl_letter_counter.Text = Properties.Settings.Default.g6_letter;
-            num_counter.Value = Convert.ToInt32(Properties.Settings.Default.g6_number);
+            lbl_letter_counter.Text = g6_letter;
+            num_counter.Value = g6_number;
             lbl_group6.ForeColor = Color.Red;
 
 
@@ -946,8 +945,8 @@ namespace TicketDispenser
         {
             
             actual_group = 7;
-            lbl_letter_counter.Text = Properties.Settings.Default.g7_letter;
-            num_counter.Value = Convert.ToInt32(Properties.Settings.Default.g7_number);
+            lbl_letter_counter.Text = g7_letter;
+            num_counter.Value = g7_number;
             lbl_group7.ForeColor = Color.Red;
 
 
@@ -973,8 +972,8 @@ namespace TicketDispenser
         {
            
             actual_group = 8;
-            lbl_letter_counter.Text = Properties.Settings.Default.g8_letter;
-            num_counter.Value = Convert.ToInt32(Properties.Settings.Default.g8_number);
+            lbl_letter_counter.Text = g8_letter;
+            num_counter.Value = g8_number;
             lbl_group8.ForeColor = Color.Red;
 
             lbl_group1.ForeColor = Color.Black;
@@ -996,8 +995,8 @@ namespace TicketDispenser
         {
            
             actual_group = 9;
-            lbl_letter_counter.Text = Properties.Settings.Default.g9_letter;
-            num_counter.Value = Convert.ToInt32(Properties.Settings.Default.g9_number);
+            lbl_letter_counter.Text = g9_letter;
+            num_counter.Value = g9_number;
             lbl_group9.ForeColor = Color.Red;
 
 
@@ -1020,8 +1019,8 @@ namespace TicketDispenser
         {
            
             actual_group = 10;
-            lbl_letter_counter.Text = Properties.Settings.Default.g10_letter;
-            num_counter.Value = Convert.ToInt32(Properties.Settings.Default.g10_number);
+            lbl_letter_counter.Text = g10_letter;
+            num_counter.Value = g10_number;
             lbl_group10.ForeColor = Color.Red;
 
             lbl_group1.ForeColor = Color.Black;
@@ -1049,8 +1048,8 @@ namespace TicketDispenser
         {
             
             actual_group = 11;
-            lbl_letter_counter.Text = Properties.Settings.Default.g11_letter;
-            num_counter.Value = Convert.ToInt32(Properties.Settings.Default.g11_number);
+            lbl_letter_counter.Text = g11_letter;
+            num_counter.Value = g11_number;
             lbl_group11.ForeColor = Color.Red;
 
 
@@ -1076,8 +1075,8 @@ namespace TicketDispenser
         private void lbl_group12_Click(object sender, EventArgs e)
         {
             actual_group = 12;
-            lbl_letter_counter.Text = Properties.Settings.Default.g12_letter;
-            num_counter.Value = Convert.ToInt32(Properties.Settings.Default.g12_number);
+            lbl_letter_counter.Text = g12_letter;
+            num_counter.Value = g12_number;
             lbl_group12.ForeColor = Color.Red;
 
 

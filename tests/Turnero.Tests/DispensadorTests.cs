@@ -1,0 +1,181 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using TicketDispenser;
+using Xunit;
+using Ajustes = TicketDispenser.Properties.Settings;
+
+namespace Turnero.Tests
+{
+    /// <summary>
+    /// TicketDispenser's setup window (Config) and its start.
+    /// </summary>
+    public class DispensadorTests : Prueba
+    {
+        [Fact]
+        public void Config_abre_con_lo_guardado_en_el_idioma_elegido()
+        {
+            Ajustes.Default.print_key = "F7";
+            Ajustes.Default.Save();
+            using (var config = Mostrar(new Config()))
+            {
+                Assert.Equal("F7", Campo<ComboBox>(config, "cbox_print_key").Text);
+                Campo<ComboBox>(config, "cbox_language").SelectedIndex = 0;
+                Clic(config, "btn_save");
+            }
+            using (var config = Mostrar(new Config()))
+            {
+                Assert.Equal("SETUP", config.Text);
+                Assert.Equal("Key:", Campo<Label>(config, "lbl_printer_pln_key").Text);
+                Assert.Equal("F7", Campo<ComboBox>(config, "cbox_print_key").Text);
+            }
+            Assert.Equal("F7", Ajustes.Default.print_key);
+        }
+
+        [Fact]
+        public void Los_cambios_de_un_grupo_se_guardan_al_cambiar_de_grupo_y_al_guardar()
+        {
+            using (var config = Mostrar(new Config()))
+            {
+                var grupos = Campo<ComboBox>(config, "cbox_groups");
+                grupos.Text = "3";
+                Campo<TextBox>(config, "txt_group_name").Text = "Cajas";
+                Campo<NumericUpDown>(config, "num_group_x").Value = 40;
+                Campo<NumericUpDown>(config, "num_group_w").Value = 300;
+                Campo<TextBox>(config, "txt_prefix").Text = "C";
+                Campo<NumericUpDown>(config, "num_g_server").Value = 2;
+                config.saveHistoryChanges(); // what leaving each box does
+                grupos.Text = "1";
+                Assert.Equal("Grupo 1", Campo<TextBox>(config, "txt_group_name").Text);
+                grupos.Text = "3";
+                Assert.Equal("Cajas", Campo<TextBox>(config, "txt_group_name").Text);
+                Clic(config, "btn_save");
+            }
+            using (var config = Mostrar(new Config()))
+            {
+                Campo<ComboBox>(config, "cbox_groups").Text = "3";
+                Assert.Equal("Cajas", Campo<TextBox>(config, "txt_group_name").Text);
+                Assert.Equal(40, Campo<NumericUpDown>(config, "num_group_x").Value);
+                Assert.Equal(300, Campo<NumericUpDown>(config, "num_group_w").Value);
+                Assert.Equal("C", Campo<TextBox>(config, "txt_prefix").Text);
+                Assert.Equal(2, Campo<NumericUpDown>(config, "num_g_server").Value);
+            }
+        }
+
+        [Fact]
+        public void La_impresion_se_guarda_y_se_vuelve_a_leer()
+        {
+            using (var config = Mostrar(new Config()))
+            {
+                Campo<TextBox>(config, "txt_titulo").Text = "Bienvenido";
+                Campo<NumericUpDown>(config, "cbox_titulo_x").Value = 15;
+                Campo<NumericUpDown>(config, "cbox_num_tamaño").Value = 40;
+                Campo<TextBox>(config, "txt_pie_texto").Text = "Gracias";
+                Campo<ComboBox>(config, "cbox_print_key").Text = "F9";
+                Campo<TextBox>(config, "txt_imprimir_imagen").Text = "/tmp/logo.bmp";
+                Clic(config, "btn_save");
+            }
+            using (var config = Mostrar(new Config()))
+            {
+                Assert.Equal("Bienvenido", Campo<TextBox>(config, "txt_titulo").Text);
+                Assert.Equal(15, Campo<NumericUpDown>(config, "cbox_titulo_x").Value);
+                Assert.Equal(40, Campo<NumericUpDown>(config, "cbox_num_tamaño").Value);
+                Assert.Equal("Gracias", Campo<TextBox>(config, "txt_pie_texto").Text);
+                Assert.Equal("F9", Campo<ComboBox>(config, "cbox_print_key").Text);
+                Assert.Equal("/tmp/logo.bmp", Campo<TextBox>(config, "txt_imprimir_imagen").Text);
+            }
+        }
+
+        [Fact]
+        public void Avanzadas_se_guarda_y_la_base_de_datos_habilita_sus_cinco_controles()
+        {
+            string[] controlesBase = { "txt_url_server1", "txt_url_server2", "btn_buscarBDD_servidor1", "btn_buscarBDD_servidor2", "chk_habilitar_contador" };
+            using (var config = Mostrar(new Config()))
+            {
+                Assert.All(controlesBase, c => Assert.False(Campo<Control>(config, c).Enabled));
+                var fondo = Campo<ComboBox>(config, "cbox_blackground");
+                fondo.SelectedItem = "Red";
+                Assert.Equal(System.Drawing.Color.Red.ToArgb(), Campo<Panel>(config, "panel_blackground").BackColor.ToArgb());
+                Campo<CheckBox>(config, "chk_bdd_activated").Checked = true;
+                Assert.All(controlesBase, c => Assert.True(Campo<Control>(config, c).Enabled));
+                Campo<TextBox>(config, "txt_url_server1").Text = "/tmp/turnero.mdb";
+                var letra = Campo<CheckBox>(config, "chk_letter_activated");
+                letra.Checked = false;
+                Assert.False(Campo<ComboBox>(config, "cbox_letter_max").Enabled);
+                letra.Checked = true;
+                Assert.True(Campo<ComboBox>(config, "cbox_letter_max").Enabled);
+                Campo<ComboBox>(config, "cbox_letter_max").Text = "K";
+                Campo<NumericUpDown>(config, "num_window_width").Value = 1024;
+                Campo<CheckBox>(config, "chk_topmost").Checked = true;
+                Clic(config, "btn_save");
+            }
+            using (var config = Mostrar(new Config()))
+            {
+                Assert.Equal("Red", Campo<ComboBox>(config, "cbox_blackground").Text);
+                Assert.True(Campo<CheckBox>(config, "chk_bdd_activated").Checked);
+                Assert.Equal("/tmp/turnero.mdb", Campo<TextBox>(config, "txt_url_server1").Text);
+                Assert.Equal("K", Campo<ComboBox>(config, "cbox_letter_max").Text);
+                Assert.Equal(1024, Campo<NumericUpDown>(config, "num_window_width").Value);
+                Assert.True(Campo<CheckBox>(config, "chk_topmost").Checked);
+            }
+        }
+
+        [Fact]
+        public void Leer_la_configuracion_otra_vez_tras_importar_un_skin_no_repite_los_colores()
+        {
+            using (var config = Mostrar(new Config()))
+            {
+                var fondo = Campo<ComboBox>(config, "cbox_blackground");
+                int colores = fondo.Items.Count;
+                Ajustes.Default.background_color = "Blue";
+                config.read_config();
+                Assert.Equal(colores, fondo.Items.Count);
+                Assert.Equal(colores, Campo<ComboBox>(config, "cbox_button_color").Items.Count);
+                Assert.Equal(fondo.Items.Count, fondo.Items.Cast<string>().Distinct().Count());
+                Assert.Equal("Blue", fondo.Text);
+            }
+        }
+
+        [Fact]
+        public void Acerca_de_muestra_el_procesador_y_un_serial_erroneo_no_activa()
+        {
+            Ajustes.Default.idioma = 0;
+            using (var config = Mostrar(new Config()))
+            {
+                Campo<TabControl>(config, "tabControl1").SelectedTab = Campo<TabPage>(config, "tab_acerca");
+                string procesador = Campo<TextBox>(config, "txt_serial_id").Text;
+                Assert.Matches("^[0-9A-F]{16}$", procesador);
+                Clic(config, "btn_copiar_portapapeles");
+                Campo<TextBox>(config, "txt_serial_code").Text = "ABC";
+                string mensaje = null;
+                AlAbrir<Form>(m => { mensaje = Mensaje(m); m.Close(); });
+                Clic(config, "btn_verificar");
+                Assert.Equal("Serial not valid", mensaje);
+                Assert.Equal("", Ajustes.Default.serial_code);
+            }
+        }
+
+        [Fact]
+        public void Cancelar_cierra_sin_guardar()
+        {
+            using (var config = Mostrar(new Config()))
+            {
+                Campo<TextBox>(config, "txt_titulo").Text = "Otro";
+                Clic(config, "btn_cancel");
+                Assert.True(config.IsDisposed || !config.Visible);
+            }
+            Ajustes.Default.Reload();
+            Assert.Equal("Turnero", Ajustes.Default.print_titulo_texto);
+        }
+
+        [Fact]
+        public void El_argumento_reset_abre_la_ventana_de_reset()
+        {
+            Type abierta = null;
+            AlAbrir<Form>(v => { abierta = v.GetType(); v.Close(); });
+            typeof(Config).Assembly.GetType("TicketDispenser.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new[] { "reset" } });
+            Assert.Equal(typeof(lbl_letter), abierta);
+        }
+    }
+}
