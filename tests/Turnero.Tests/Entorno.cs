@@ -54,6 +54,14 @@ namespace Turnero.Tests
             return objeto.GetType().GetMethod(metodo, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(objeto, argumentos);
         }
 
+        /// <summary>
+        /// A click on any control, through the handlers the designer wired to it.
+        /// </summary>
+        protected static void Pulsar(object ventana, string control)
+        {
+            Llamar(Campo<Control>(ventana, control), "OnClick", EventArgs.Empty);
+        }
+
         protected static void Clic(object ventana, string boton)
         {
             Campo<Button>(ventana, boton).PerformClick();
