@@ -22,6 +22,8 @@ namespace ServidorTurnero
         public readonly string[] Letters = new string[13];
         public readonly int[] Numbers = new int[13];
         public readonly string[] Marquee = { "Bienvenidos", "Espere su turno", "", "", "" };
+        // Every message received, in order.
+        public readonly List<Dictionary<string, string>> Received = new List<Dictionary<string, string>>();
         private readonly Dictionary<string, int> clientGroups = new Dictionary<string, int>();
         private TcpListener listener;
 
@@ -35,14 +37,19 @@ namespace ServidorTurnero
             var servidor = new Servidor();
             if (args.Length > 0) servidor.Port = Convert.ToInt32(args[0]);
             if (args.Length > 1) servidor.ClientPort = Convert.ToInt32(args[1]);
+            servidor.Start();
             servidor.Run();
         }
 
-        public void Run()
+        public void Start()
         {
             listener = new TcpListener(IPAddress.Any, Port);
             listener.Start();
             Console.WriteLine("Listening on port " + Port);
+        }
+
+        public void Run()
+        {
             try
             {
                 while (true) Serve(listener.AcceptTcpClient());
@@ -75,7 +82,9 @@ namespace ServidorTurnero
                 byte[] ack = Encoding.ASCII.GetBytes("OK");
                 stream.Write(ack, 0, ack.Length);
             }
-            Dictionary<string, string> reply = Handle(Parse(message));
+            Dictionary<string, string> fields = Parse(message);
+            lock (Received) Received.Add(fields);
+            Dictionary<string, string> reply = Handle(fields);
             if (reply != null) Send(sender, reply);
         }
 
@@ -155,19 +164,29 @@ namespace ServidorTurnero
                 if (field.Value != "") xml.Append("<" + field.Key + ">" + System.Security.SecurityElement.Escape(field.Value) + "</" + field.Key + ">");
             xml.Append("</data></DataWindow>");
             Console.WriteLine("Sent: " + xml);
-            try
+            // A client that is still starting gets a few more tries.
+            for (int attempt = 1; ; attempt++)
             {
-                using (var connection = new TcpClient(address.ToString(), ClientPort))
+                try
                 {
-                    NetworkStream stream = connection.GetStream();
-                    byte[] data = Encoding.ASCII.GetBytes(xml.ToString());
-                    stream.Write(data, 0, data.Length);
-                    stream.Read(new byte[256], 0, 256);
+                    using (var connection = new TcpClient(address.ToString(), ClientPort))
+                    {
+                        NetworkStream stream = connection.GetStream();
+                        byte[] data = Encoding.ASCII.GetBytes(xml.ToString());
+                        stream.Write(data, 0, data.Length);
+                        stream.Read(new byte[256], 0, 256);
+                        return;
+                    }
                 }
-            }
-            catch (SocketException e)
-            {
-                Console.WriteLine("Client not reached: " + e.Message);
+                catch (SocketException e)
+                {
+                    if (attempt == 5)
+                    {
+                        Console.WriteLine("Client not reached: " + e.Message);
+                        return;
+                    }
+                    System.Threading.Thread.Sleep(200);
+                }
             }
         }
     }
