@@ -121,19 +121,39 @@ namespace Turnero.Tests
             }
         }
 
-        [Fact]
-        public void Leer_la_configuracion_otra_vez_tras_importar_un_skin_no_repite_los_colores()
+        // Types the file's name into Mono's file dialog and presses its Open/Save button.
+        private static void Elegir(FileDialog dialogo, string archivo)
         {
+            Campo<ComboBox>(dialogo, "fileNameComboBox").Text = archivo;
+            Campo<Button>(dialogo, "openSaveButton").PerformClick();
+        }
+
+        [Fact]
+        public void Un_skin_exportado_e_importado_devuelve_sus_valores_con_cada_color_una_vez()
+        {
+            string skin = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid() + ".xml");
+            Ajustes.Default.background_color = "Blue";
+            Ajustes.Default.g4_x = 77;
             using (var config = Mostrar(new Config()))
             {
+                Campo<TabControl>(config, "tabControl1").SelectedTab = Campo<TabPage>(config, "tab_avanzadas");
                 var fondo = Campo<ComboBox>(config, "cbox_blackground");
                 int colores = fondo.Items.Count;
-                Ajustes.Default.background_color = "Blue";
-                config.read_config();
+                AlAbrir<Form>(dialogo => Elegir(Campo<SaveFileDialog>(config, "saveSkinFile"), skin));
+                Clic(config, "btn_skin_save");
+                Ajustes.Default.background_color = "Green";
+                Ajustes.Default.g4_x = 5;
+                AlAbrir<Form>(pregunta =>
+                {
+                    AlAbrir<Form>(dialogo => Elegir(Campo<OpenFileDialog>(config, "openLoadSkin"), skin));
+                    pregunta.DialogResult = DialogResult.Yes;
+                });
+                Clic(config, "btn_skin_load");
+                Assert.Equal("Blue", fondo.Text);
+                Assert.Equal(77, Ajustes.Default.g4_x);
                 Assert.Equal(colores, fondo.Items.Count);
                 Assert.Equal(colores, Campo<ComboBox>(config, "cbox_button_color").Items.Count);
-                Assert.Equal(fondo.Items.Count, fondo.Items.Cast<string>().Distinct().Count());
-                Assert.Equal("Blue", fondo.Text);
+                Assert.Equal(colores, fondo.Items.Cast<string>().Distinct().Count());
             }
         }
 
@@ -147,6 +167,7 @@ namespace Turnero.Tests
                 string procesador = Campo<TextBox>(config, "txt_serial_id").Text;
                 Assert.Matches("^[0-9A-F]{16}$", procesador);
                 Clic(config, "btn_copiar_portapapeles");
+                Assert.Equal(procesador, Clipboard.GetText());
                 Campo<TextBox>(config, "txt_serial_code").Text = "ABC";
                 string mensaje = null;
                 AlAbrir<Form>(m => { mensaje = Mensaje(m); m.Close(); });

@@ -46,7 +46,10 @@ namespace Turnero.Tests
 
         protected static T Campo<T>(object objeto, string nombre)
         {
-            return (T)objeto.GetType().GetField(nombre, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static).GetValue(objeto);
+            Type tipo = objeto.GetType();
+            while (tipo.GetField(nombre, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static) == null)
+                tipo = tipo.BaseType;
+            return (T)tipo.GetField(nombre, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static).GetValue(objeto);
         }
 
         protected static object Llamar(object objeto, string metodo, params object[] argumentos)
