@@ -230,7 +230,6 @@ namespace WindowsFormsApplication3
             // 
             // cbox_fuente
             // 
-            this.cbox_fuente.DropDownStyle = ComboBoxStyle.DropDownList;
             this.cbox_fuente.Location = new System.Drawing.Point(80, 19);
             this.cbox_fuente.Name = "cbox_fuente";
             this.cbox_fuente.Size = new System.Drawing.Size(200, 20);
