@@ -20,7 +20,6 @@ namespace WindowsFormsApplication3
     {
         public static int continuar_reasignado;
         public static int grupo_reasignado;
-        int wait_time;
         private DataWindow dwFromClient;
         int grupoActual;
         public static DataWindow dato_desde_otra_ventana;
