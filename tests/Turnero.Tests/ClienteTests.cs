@@ -164,6 +164,7 @@ namespace Turnero.Tests
             Campo<Mutex>(cliente, "mutex").Close();
             Ajustes.Default.Reload();
             Assert.Equal("Ventanilla", Ajustes.Default.last_group);
+            Assert.Equal("127.0.0.1", Ajustes.Default.ip_destino);
             Abrir();
             Assert.Equal(1, Campo<ComboBox>(cliente, "cbox_grupo_llamado").SelectedIndex);
         }

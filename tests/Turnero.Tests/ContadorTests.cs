@@ -87,6 +87,7 @@ namespace Turnero.Tests
             }
             Ajustes.Default.Reload();
             Assert.Equal(9, Ajustes.Default.g1_number);
+            Assert.Equal("Grupo 1", Ajustes.Default.g1_name);
         }
 
         [Fact]

@@ -11,6 +11,15 @@ namespace Turnero.Properties {
             }
         }
 
+        // Mono's Save writes a setting that this run neither set nor read from user.config as an
+        // empty value; setting each one to itself first writes its value, or its default.
+        public override void Save() {
+            foreach (global::System.Configuration.SettingsProperty property in this.Properties) {
+                this[property.Name] = this[property.Name];
+            }
+            base.Save();
+        }
+
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
         public bool alerta_pendientes {
