@@ -126,6 +126,8 @@ namespace TicketDispenser
 
                     objStreamReader.Close();
                     read_config();
+                    // The group editor shows the imported values of the group on show.
+                    cbox_groups_SelectedIndexChanged(sender, e);
 
                 }
             }

@@ -38,14 +38,16 @@ namespace Turnero.Tests
         {
             using (var config = Mostrar(new Config()))
             {
+                Campo<TabControl>(config, "tabControl1").SelectedTab = Campo<TabPage>(config, "tab_grupos");
                 var grupos = Campo<ComboBox>(config, "cbox_groups");
                 grupos.Text = "3";
+                Enfocar(config, "txt_group_name");
                 Campo<TextBox>(config, "txt_group_name").Text = "Cajas";
                 Campo<NumericUpDown>(config, "num_group_x").Value = 40;
                 Campo<NumericUpDown>(config, "num_group_w").Value = 300;
                 Campo<TextBox>(config, "txt_prefix").Text = "C";
                 Campo<NumericUpDown>(config, "num_g_server").Value = 2;
-                config.saveHistoryChanges(); // what leaving each box does
+                Enfocar(config, "cbox_groups");
                 grupos.Text = "1";
                 Assert.Equal("Grupo 1", Campo<TextBox>(config, "txt_group_name").Text);
                 grupos.Text = "3";
@@ -136,13 +138,19 @@ namespace Turnero.Tests
             Ajustes.Default.g4_x = 77;
             using (var config = Mostrar(new Config()))
             {
-                Campo<TabControl>(config, "tabControl1").SelectedTab = Campo<TabPage>(config, "tab_avanzadas");
+                var pestañas = Campo<TabControl>(config, "tabControl1");
+                pestañas.SelectedTab = Campo<TabPage>(config, "tab_avanzadas");
                 var fondo = Campo<ComboBox>(config, "cbox_blackground");
                 int colores = fondo.Items.Count;
                 AlAbrir<Form>(dialogo => Elegir(Campo<SaveFileDialog>(config, "saveSkinFile"), skin));
                 Clic(config, "btn_skin_save");
                 Ajustes.Default.background_color = "Green";
-                Ajustes.Default.g4_x = 5;
+                pestañas.SelectedTab = Campo<TabPage>(config, "tab_grupos");
+                Campo<ComboBox>(config, "cbox_groups").Text = "4";
+                Enfocar(config, "num_group_x");
+                Campo<NumericUpDown>(config, "num_group_x").Value = 5;
+                Enfocar(config, "cbox_groups");
+                pestañas.SelectedTab = Campo<TabPage>(config, "tab_avanzadas");
                 AlAbrir<Form>(pregunta =>
                 {
                     AlAbrir<Form>(dialogo => Elegir(Campo<OpenFileDialog>(config, "openLoadSkin"), skin));
@@ -150,11 +158,16 @@ namespace Turnero.Tests
                 });
                 Clic(config, "btn_skin_load");
                 Assert.Equal("Blue", fondo.Text);
-                Assert.Equal(77, Ajustes.Default.g4_x);
                 Assert.Equal(colores, fondo.Items.Count);
                 Assert.Equal(colores, Campo<ComboBox>(config, "cbox_button_color").Items.Count);
                 Assert.Equal(colores, fondo.Items.Cast<string>().Distinct().Count());
+                pestañas.SelectedTab = Campo<TabPage>(config, "tab_grupos");
+                Assert.Equal(77, Campo<NumericUpDown>(config, "num_group_x").Value);
+                Enfocar(config, "num_group_x");
+                Enfocar(config, "btn_save");
+                Clic(config, "btn_save");
             }
+            Assert.Equal(77, Ajustes.Default.g4_x);
         }
 
         [Fact]

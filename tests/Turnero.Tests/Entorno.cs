@@ -71,6 +71,16 @@ namespace Turnero.Tests
         }
 
         /// <summary>
+        /// Moves the focus into a control, as a click into it does; the one it leaves gets Leave.
+        /// </summary>
+        protected static void Enfocar(object ventana, string control)
+        {
+            Campo<Control>(ventana, control).Focus();
+            Application.DoEvents();
+            Xunit.Assert.True(Campo<Control>(ventana, control).ContainsFocus, control + " takes no focus");
+        }
+
+        /// <summary>
         /// Acts on the next window of type T that opens (a dialog, from inside its modal loop).
         /// Mono's MessageBox is a Form too: Mensaje(form) reads its text.
         /// </summary>
