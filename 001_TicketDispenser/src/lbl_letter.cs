@@ -1102,7 +1102,8 @@ namespace TicketDispenser
 
         /// <summary>
         /// This is the click handler of btn_resetAll. It sets every group to letter A and number 0,
-        /// saves, and writes the same values to the database only when contador_bdd_activado is 1.
+        /// saves, and writes the same values to the database only when db_activated and
+        /// contador_bdd_activado are both 1.
         /// </summary>
         private void button1_Click(object sender, EventArgs e)
         {
@@ -1153,7 +1154,7 @@ namespace TicketDispenser
 
             // This also needs db_activated to be 1, since only then does the constructor build the
             // connection strings.
-            if (Properties.Settings.Default.contador_bdd_activado == 1)
+            if (Properties.Settings.Default.db_activated == 1 && Properties.Settings.Default.contador_bdd_activado == 1)
             {
                 actualizarBDDContador(1);
                 actualizarBDDContador(2);

@@ -107,6 +107,21 @@ namespace Turnero.Tests
         }
 
         [Fact]
+        public void Resetear_todo_con_la_base_de_datos_apagada_no_la_abre()
+        {
+            ConContadoresEnLaBase();
+            Ajustes.Default.db_activated = 0;
+            Ajustes.Default.g3_number = 8;
+            using (var reset = Mostrar(new lbl_letter()))
+            {
+                Clic(reset, "btn_resetAll");
+                Assert.False(reset.Visible);
+            }
+            Ajustes.Default.Reload();
+            Assert.Equal(0, Ajustes.Default.g3_number);
+        }
+
+        [Fact]
         public void Cancelar_no_guarda_nada()
         {
             ConContadoresEnLaBase();
