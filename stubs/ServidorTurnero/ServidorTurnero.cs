@@ -34,6 +34,7 @@ namespace ServidorTurnero
 
         public static void Main(string[] args)
         {
+            Console.OutputEncoding = new UTF8Encoding(false);
             var servidor = new Servidor();
             if (args.Length > 0) servidor.Port = Convert.ToInt32(args[0]);
             if (args.Length > 1) servidor.ClientPort = Convert.ToInt32(args[1]);
@@ -172,7 +173,7 @@ namespace ServidorTurnero
                     using (var connection = new TcpClient(address.ToString(), ClientPort))
                     {
                         NetworkStream stream = connection.GetStream();
-                        byte[] data = Encoding.ASCII.GetBytes(xml.ToString());
+                        byte[] data = Encoding.UTF8.GetBytes(xml.ToString());
                         stream.Write(data, 0, data.Length);
                         stream.Read(new byte[256], 0, 256);
                         return;

@@ -306,18 +306,19 @@ namespace Turnero.Tests
         [Fact]
         public void Resetear_marquesina_muestra_los_textos_del_servidor_y_guarda_el_cambio()
         {
+            servidor.Marquee[0] = "Atención";
             Abrir();
             string primero = null;
             AlAbrir<ResetMarqee>(marquesina =>
             {
                 primero = Campo<TextBox>(marquesina, "txt_t1").Text;
-                Campo<TextBox>(marquesina, "txt_t2").Text = "Hola";
+                Campo<TextBox>(marquesina, "txt_t2").Text = "Señal";
                 Clic(marquesina, "btn_guardar");
             });
             Menu("resetarImpresoraToolStripMenuItem");
-            Esperar(() => servidor.Marquee[1] == "Hola");
-            Assert.Equal("Bienvenidos", primero);
-            Assert.Equal("Bienvenidos", servidor.Marquee[0]);
+            Esperar(() => servidor.Marquee[1] == "Señal");
+            Assert.Equal("Atención", primero);
+            Assert.Equal("Atención", servidor.Marquee[0]);
         }
 
         [Fact]

@@ -1006,7 +1006,7 @@ namespace WindowsFormsApplication3
             try
             {
                 TcpClient client = new TcpClient(server, port);
-                Byte[] data = System.Text.Encoding.ASCII.GetBytes(message);
+                Byte[] data = System.Text.Encoding.UTF8.GetBytes(message);
                 // Get a client stream for reading and writing.
                 NetworkStream stream = client.GetStream();
                 // Send the message to the connected TcpServer. 
