@@ -218,10 +218,11 @@ namespace Turnero.Tests
         }
 
         [Fact]
-        public void Siguiente_sin_lista_llama_el_primer_pendiente()
+        public void Siguiente_sin_lista_llama_el_primer_pendiente_y_Reasignar_lo_mueve()
         {
             string baseDeDatos = ConBaseDeDatos();
             Ajustes.Default.show_list = 0;
+            Ajustes.Default.reasign_group = true;
             Ticket(baseDeDatos, "1", "8", 0, "");
             Ticket(baseDeDatos, "1", "7", 5, "");
             Abrir();
@@ -229,6 +230,13 @@ namespace Turnero.Tests
             Esperar(() => Actual() == "A7");
             Assert.Equal("1", Ejecutar(baseDeDatos, "select t_isread from tickets where t_number = '7'"));
             Assert.Equal("0", Ejecutar(baseDeDatos, "select t_isread from tickets where t_number = '8'"));
+            AlAbrir<Reasignar>(reasignar =>
+            {
+                Campo<ComboBox>(reasignar, "cbox_grupo").SelectedIndex = 1;
+                Clic(reasignar, "btn_aceptar");
+            });
+            Clic(cliente, "btn_reasignar");
+            Assert.Equal("2|0", Ejecutar(baseDeDatos, "select t_group || '|' || t_isread from tickets where t_number = '7'"));
         }
 
         [Fact]

@@ -870,6 +870,7 @@ namespace WindowsFormsApplication3
                                 // SOLO HAGO REALIZADO ES SIGUIENTE POR SI ES PENDIENTE
 
                                 is_add_button = true;
+                                dato_desde_otra_ventana = listaDetickets[0];
                                 DataWindow d = new DataWindow();
                                 d.Type = 102;
                                 d.Letter = listaDetickets[0].Letter;
