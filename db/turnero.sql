@@ -1,6 +1,7 @@
 -- The database that both programs open through the Jet OLE DB stand-in (stubs/System.Data.OleDb).
 -- Make it with: sqlite3 turnero.mdb < db/turnero.sql
--- Dates are kept as the text that the programs write (DateTime.Now.ToString()).
+-- Dates are kept as yyyy-MM-dd HH:mm:ss text, which sorts in time order: the stand-in stores the
+-- programs' DateTime.Now.ToString() so, and a ticket added by hand gives its t_created so too.
 
 CREATE TABLE contador (
     g_group INTEGER PRIMARY KEY,

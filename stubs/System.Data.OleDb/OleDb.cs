@@ -113,8 +113,19 @@ namespace System.Data.OleDb
             }
             var command = new SqliteCommand(sql.ToString(), Connection.Sqlite);
             for (int p = 0; p < position && p < Parameters.Values.Count; p++)
-                command.Parameters.AddWithValue("@p" + p, Parameters.Values[p]);
+                command.Parameters.AddWithValue("@p" + p, Stored(Parameters.Values[p]));
             return command;
+        }
+
+        // Jet keeps a date passed as DateTime.ToString() text as a date. Here it becomes
+        // yyyy-MM-dd HH:mm:ss, which sorts in time order and GetDateTime reads back.
+        private static object Stored(object value)
+        {
+            DateTime date;
+            string text = value as string;
+            if (text != null && DateTime.TryParse(text, out date) && date.ToString() == text)
+                return date.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+            return value;
         }
     }
 
@@ -152,7 +163,7 @@ namespace System.Data.OleDb
             return Convert.ToInt32(reader.GetValue(ordinal), CultureInfo.InvariantCulture);
         }
 
-        // Dates are kept as the text that DateTime.ToString() wrote.
+        // Dates are kept as yyyy-MM-dd HH:mm:ss text.
         public DateTime GetDateTime(int ordinal)
         {
             object value = reader.GetValue(ordinal);

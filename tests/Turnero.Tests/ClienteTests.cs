@@ -80,7 +80,7 @@ namespace Turnero.Tests
         private static void Ticket(string baseDeDatos, string grupo, string numero, int minutos, string documento)
         {
             Ejecutar(baseDeDatos, "insert into tickets (t_group, t_letter, t_number, t_created, documento) values (@p0, 'A', @p1, @p2, @p3)",
-                grupo, numero, DateTime.Now.AddMinutes(-minutos).ToString(), documento);
+                grupo, numero, DateTime.Now.AddMinutes(-minutos).ToString("yyyy-MM-dd HH:mm:ss"), documento);
         }
 
         [Fact]
@@ -240,22 +240,43 @@ namespace Turnero.Tests
         }
 
         [Fact]
-        public void Reasignar_devuelve_el_ultimo_llamado_pendiente_al_grupo_elegido()
+        public void Reasignar_devuelve_el_ultimo_llamado_pendiente_al_grupo_elegido_detras_de_los_que_esperan()
         {
-            string baseDeDatos = ConBaseDeDatos();
-            Ajustes.Default.reasign_group = true;
-            Ticket(baseDeDatos, "1", "5", 0, "");
-            Abrir();
-            AlAbrir<TicketsPendientes>(lista => Clic(lista, "btn_llamar"));
-            Clic(cliente, "btn_conectar");
-            Assert.True(Campo<Button>(cliente, "btn_reasignar").Enabled);
-            AlAbrir<Reasignar>(reasignar =>
+            var cultura = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("es-ES");
+            try
             {
-                Campo<ComboBox>(reasignar, "cbox_grupo").SelectedIndex = 1;
-                Clic(reasignar, "btn_aceptar");
-            });
-            Clic(cliente, "btn_reasignar");
-            Assert.Equal("2|0", Ejecutar(baseDeDatos, "select t_group || '|' || t_isread from tickets"));
+                string baseDeDatos = ConBaseDeDatos();
+                Ajustes.Default.reasign_group = true;
+                Ticket(baseDeDatos, "1", "5", 60, "");
+                Ticket(baseDeDatos, "2", "3", 45, "");
+                Ticket(baseDeDatos, "2", "4", 30, "");
+                Abrir();
+                AlAbrir<TicketsPendientes>(lista => Clic(lista, "btn_llamar"));
+                Clic(cliente, "btn_conectar");
+                Assert.True(Campo<Button>(cliente, "btn_reasignar").Enabled);
+                AlAbrir<Reasignar>(reasignar =>
+                {
+                    Campo<ComboBox>(reasignar, "cbox_grupo").SelectedIndex = 1;
+                    Clic(reasignar, "btn_aceptar");
+                });
+                Clic(cliente, "btn_reasignar");
+                Assert.Equal("2|0", Ejecutar(baseDeDatos, "select t_group || '|' || t_isread from tickets where t_number = '5'"));
+                Campo<ComboBox>(cliente, "cbox_grupo_llamado").SelectedIndex = 1;
+                var orden = new List<string>();
+                AlAbrir<TicketsPendientes>(lista =>
+                {
+                    foreach (DataGridViewRow fila in Campo<DataGridView>(lista, "dgv_tickets").Rows)
+                        orden.Add((string)fila.Cells[0].Value);
+                    Clic(lista, "btn_cancelar");
+                });
+                Clic(cliente, "btn_conectar");
+                Assert.Equal(new[] { "A3", "A4", "A5" }, orden);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = cultura;
+            }
         }
 
         [Fact]
