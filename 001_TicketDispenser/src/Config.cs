@@ -15,11 +15,9 @@ namespace TicketDispenser
     public partial class Config : Form
     {
         /// <summary>
-        /// cbox_letter_max is bound to this array, so a selected index maps to this order. "N" is
-        /// not in it, so every letter after "M" sits one index lower than its place in the
-        /// alphabet.
+        /// cbox_letter_max is bound to this array, so a selected index maps to this order.
         /// </summary>
-        private string[] array_letras_max=new string[]{"A","B","C","D","E","F","G","H","I","J","K","L","M","O","P","Q","R","S","T","U","V","W","X","Y","Z"};
+        private string[] array_letras_max=new string[]{"A","B","C","D","E","F","G","H","I","J","K","L","M","N","O","P","Q","R","S","T","U","V","W","X","Y","Z"};
         /// <summary>
         /// Each combo box gets its own list. Binding one List to several ComboBoxes would share a
         /// single CurrencyManager in the form's BindingContext, so picking a font in one box would

@@ -17,7 +17,7 @@ namespace TicketDispenser
         /// The up and down buttons step through this array in order. Up wraps to index 0 after the
         /// last entry or after letter_max, and down from index 0 jumps to letter_max.
         /// </summary>
-        string[] array_letras = { "A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L", "M", "O", "P", "Q", "R", "S", "T", "U", "V", "W", "X", "Y", "Z" };
+        string[] array_letras = { "A", "B", "C", "D", "E", "F", "G", "H", "I", "J", "K", "L", "M", "N", "O", "P", "Q", "R", "S", "T", "U", "V", "W", "X", "Y", "Z" };
 
         /// <summary>
         /// These are working copies of each group's letter and number. refreshGroup writes the
