@@ -39,9 +39,9 @@ namespace TicketDispenser
                     System.IO.StreamReader objStreamReader = new System.IO.StreamReader(openLoadSkin.FileName);
                     System.Xml.XmlTextReader objReader = new System.Xml.XmlTextReader(objStreamReader);
                     objReader.XmlResolver = null;
-                    objReader.MoveToContent();
                     try
                     {
+                        objReader.MoveToContent();
                         while (objReader.Read())
                         {
                             if (objReader.Name == "skins_folder") Properties.Settings.Default.skins_folder = objReader.ReadString();
@@ -120,7 +120,12 @@ namespace TicketDispenser
                             if (objReader.Name == "logo_image_url") Properties.Settings.Default.logo_image_url = objReader.ReadString();
 
                         }
-                    }catch{
+                    }catch (System.Exception ex){
+                        // A file that is not a skin changes nothing on show: the controls keep
+                        // their values, and Save writes those back over what was read.
+                        objStreamReader.Close();
+                        System.Windows.Forms.MessageBox.Show(this, ex.Message, texto_titulo, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
+                        return;
                     }
                     
 

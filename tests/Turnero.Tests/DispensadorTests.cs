@@ -171,6 +171,37 @@ namespace Turnero.Tests
         }
 
         [Fact]
+        public void Un_archivo_que_no_es_un_skin_avisa_y_no_cambia_nada()
+        {
+            string roto = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid() + ".xml");
+            string malo = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid() + ".xml");
+            System.IO.File.WriteAllText(roto, "no es un skin");
+            System.IO.File.WriteAllText(malo, "<Web><data id=\"01\"><blackground_color>Red</blackground_color><width>ancho</width></data></Web>");
+            using (var config = Mostrar(new Config()))
+            {
+                Campo<TabControl>(config, "tabControl1").SelectedTab = Campo<TabPage>(config, "tab_avanzadas");
+                foreach (string archivo in new[] { roto, malo })
+                {
+                    string aviso = null;
+                    AlAbrir<Form>(pregunta =>
+                    {
+                        AlAbrir<Form>(dialogo =>
+                        {
+                            AlAbrir<Form>(m => { aviso = Mensaje(m); m.Close(); });
+                            Elegir(Campo<OpenFileDialog>(config, "openLoadSkin"), archivo);
+                        });
+                        pregunta.DialogResult = DialogResult.Yes;
+                    });
+                    Clic(config, "btn_skin_load");
+                    Assert.False(string.IsNullOrEmpty(aviso), archivo);
+                }
+                Assert.Equal("White", Campo<ComboBox>(config, "cbox_blackground").Text);
+                Clic(config, "btn_save");
+            }
+            Assert.Equal("White", Ajustes.Default.background_color);
+        }
+
+        [Fact]
         public void Acerca_de_muestra_el_procesador_y_un_serial_erroneo_no_activa()
         {
             Ajustes.Default.idioma = 0;
