@@ -89,8 +89,8 @@ namespace TicketDispenser
 
 
         /// <summary>
-        /// These hold the last row read by leerBDDContador. As form fields they keep the previous
-        /// group's values when a query returns no row.
+        /// These hold the last row read by leerBDDContador. It sets letter to null before each
+        /// query, so a query that returns no row stores nothing.
         /// </summary>
         int number;
         String letter;
@@ -398,13 +398,19 @@ namespace TicketDispenser
             myCommand.Parameters.AddWithValue("@g_letter", letter_local.ToString());
 
 
-            // If Open or the update throws, the exception goes to the caller and Close is not
-            // reached.
+            // If Open or the update throws, the exception goes to the caller; an open connection
+            // is closed first.
             myConnection.Open();
-            // Zero affected rows raise no error, so a group missing from contador is simply not
-            // written.
-            myCommand.ExecuteNonQuery();
-            myConnection.Close();
+            try
+            {
+                // Zero affected rows raise no error, so a group missing from contador is simply
+                // not written.
+                myCommand.ExecuteNonQuery();
+            }
+            finally
+            {
+                myConnection.Close();
+            }
 
 
 
@@ -498,18 +504,28 @@ namespace TicketDispenser
 
 
 
-            // With several matching rows the last one wins. With none, letter and number keep what
-            // the previous call left, which is null and 0 on the first call, and those values are
-            // stored below.
-            while (dr.Read())
+            // With several matching rows the last one wins. With none, letter stays null and the
+            // group keeps its stored letter and number.
+            letter = null;
+            try
             {
+                while (dr.Read())
+                {
 
-                // GetString throws on a NULL g_letter, and GetInt32 needs g_number stored as a
-                // 32-bit integer. Either failure propagates to the caller.
-                letter = dr.GetString(1);
-                number = dr.GetInt32(0);
+                    // GetString throws on a NULL g_letter, and GetInt32 needs g_number stored as a
+                    // 32-bit integer. Either failure propagates to the caller, after the reader and
+                    // the connection are closed.
+                    letter = dr.GetString(1);
+                    number = dr.GetInt32(0);
 
+                }
             }
+            finally
+            {
+                dr.Close();
+                myConnection.Close();
+            }
+            if (letter == null) return;
 
 
 
@@ -576,11 +592,6 @@ namespace TicketDispenser
                 Properties.Settings.Default.g12_letter = letter;
                 Properties.Settings.Default.g12_number = number;
             }
-
-
-
-
-            myConnection.Close();
 
 
 
