@@ -157,7 +157,7 @@ namespace ServidorTurnero
             return m.TryGetValue(name, out value) ? value : "";
         }
 
-        // The client reads one 256-byte buffer, so the reply carries no declaration and no empty fields.
+        // The reply carries no declaration and no empty fields.
         private void Send(IPAddress address, Dictionary<string, string> reply)
         {
             var xml = new StringBuilder("<DataWindow><data>");
@@ -175,11 +175,13 @@ namespace ServidorTurnero
                         NetworkStream stream = connection.GetStream();
                         byte[] data = Encoding.UTF8.GetBytes(xml.ToString());
                         stream.Write(data, 0, data.Length);
-                        stream.Read(new byte[256], 0, 256);
+                        // The client echoes what it reads, 256 bytes at a time, until this side closes.
+                        var echo = new byte[256];
+                        for (int echoed = 0, read; echoed < data.Length && (read = stream.Read(echo, 0, echo.Length)) > 0; echoed += read) { }
                         return;
                     }
                 }
-                catch (SocketException e)
+                catch (Exception e) when (e is SocketException || e is System.IO.IOException)
                 {
                     if (attempt == 5)
                     {

@@ -106,6 +106,13 @@ namespace Turnero.Tests
             Abrir();
             Clic(cliente, "btn_conectar");
             Esperar(() => Actual() == "A1");
+            // A message the client cannot read leaves it listening for the next.
+            using (var emisor = new System.Net.Sockets.TcpClient("127.0.0.1", servidor.ClientPort))
+            {
+                byte[] hola = System.Text.Encoding.ASCII.GetBytes("hola");
+                emisor.GetStream().Write(hola, 0, hola.Length);
+                emisor.GetStream().Read(new byte[256], 0, 256);
+            }
             Clic(cliente, "btn_conectar");
             Esperar(() => Actual() == "A2");
             Assert.Equal(2, Recibidos("100").Count);
@@ -336,17 +343,22 @@ namespace Turnero.Tests
         public void Resetear_marquesina_muestra_los_textos_del_servidor_y_guarda_el_cambio()
         {
             servidor.Marquee[0] = "Atención";
+            servidor.Marquee[2] = "Horario de atención: lunes a viernes de 8 a 16 horas";
+            servidor.Marquee[3] = "Apague su teléfono";
+            servidor.Marquee[4] = "Tenga su documento a mano para agilizar el trámite. Gracias por su paciencia.";
             Abrir();
-            string primero = null;
+            string primero = null, ultimo = null;
             AlAbrir<ResetMarqee>(marquesina =>
             {
                 primero = Campo<TextBox>(marquesina, "txt_t1").Text;
+                ultimo = Campo<TextBox>(marquesina, "txt_t5").Text;
                 Campo<TextBox>(marquesina, "txt_t2").Text = "Señal";
                 Clic(marquesina, "btn_guardar");
             });
             Menu("resetarImpresoraToolStripMenuItem");
             Esperar(() => servidor.Marquee[1] == "Señal");
             Assert.Equal("Atención", primero);
+            Assert.Equal("Tenga su documento a mano para agilizar el trámite. Gracias por su paciencia.", ultimo);
             Assert.Equal("Atención", servidor.Marquee[0]);
         }
 

@@ -308,30 +308,44 @@ namespace WindowsFormsApplication3
                     // You could also user server.AcceptSocket() here.
                     TcpClient client = server.AcceptTcpClient();
 
-                    data = null;
-
-                    // Get a stream object for reading and writing
-                    NetworkStream stream = client.GetStream();
-
-                    int i;
-
-                    // Loop to receive all the data sent by the client.
-                    while ((i = stream.Read(bytes, 0, bytes.Length)) != 0)
+                    try
                     {
-                        // Translate data bytes to a ASCII string.
-                        data = System.Text.Encoding.ASCII.GetString(bytes, 0, i);
-                        GenerateXmlFromClient(Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "DataFromServer.xml"), bytes);//nuevo xml para recibir los datos
+                        data = null;
+                        MemoryStream recibido = new MemoryStream();
 
-                        // Process the data sent by the client.
-                        data = data.ToUpper();
+                        // Get a stream object for reading and writing
+                        NetworkStream stream = client.GetStream();
 
-                        byte[] msg = System.Text.Encoding.ASCII.GetBytes(data);
+                        int i;
 
-                        // Send back a response.
-                        stream.Write(msg, 0, msg.Length);
-                        numero = data;
+                        // Loop to receive all the data sent by the client.
+                        while ((i = stream.Read(bytes, 0, bytes.Length)) != 0)
+                        {
+                            // Translate data bytes to a ASCII string.
+                            data = System.Text.Encoding.ASCII.GetString(bytes, 0, i);
+                            recibido.Write(bytes, 0, i);
+
+                            // Process the data sent by the client.
+                            data = data.ToUpper();
+
+                            byte[] msg = System.Text.Encoding.ASCII.GetBytes(data);
+
+                            // Send back a response.
+                            stream.Write(msg, 0, msg.Length);
+                            numero = data;
+                        }
+                        GenerateXmlFromClient(Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "DataFromServer.xml"), recibido.ToArray());//nuevo xml para recibir los datos
+                        msg1();
                     }
-                    msg1();
+                    catch (Exception ex)
+                    {
+                        // A message that fails is dropped; the listener goes on with the next one.
+                        Console.WriteLine("Exception caught in process: {0}", ex.ToString());
+                    }
+                    finally
+                    {
+                        client.Close();
+                    }
                 }
             }
             catch (SocketException e)
