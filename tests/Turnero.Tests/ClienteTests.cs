@@ -369,6 +369,7 @@ namespace Turnero.Tests
             Ajustes.Default.alerta_pendientes = true;
             Ajustes.Default.alerta_pendientes_segundos = 1;
             Ticket(baseDeDatos, "1", "5", 3, "");
+            Ticket(baseDeDatos, "2", "6", 3, "");
             Abrir();
             Assert.True(Campo<System.Windows.Forms.Timer>(cliente, "timer_tickets_pendientes").Enabled);
             string total = null;

@@ -82,22 +82,31 @@ namespace WindowsFormsApplication3
 
             // The reader reads columns by position, so keep this column order.
             string query = "Select t_letter, t_number, t_created, t_group " +
-                           "From tickets where t_isread like 0";
+                           "From tickets where t_isread like 0 and t_group like ?";
             var cmd = new OleDbCommand(query, con);
+            cmd.Parameters.AddWithValue("@t_group", grup);
 
             OleDbDataReader reader = cmd.ExecuteReader();
 
 
-            while (reader.Read())
+            try
             {
-                DateTime hora1 = reader.GetDateTime(2);
-                // Whole minutes, truncated: created 10:00, now 10:07:50 gives 7.
-                TimeSpan diferencia = DateTime.Now - hora1;
+                while (reader.Read())
+                {
+                    DateTime hora1 = reader.GetDateTime(2);
+                    // Whole minutes, truncated: created 10:00, now 10:07:50 gives 7.
+                    TimeSpan diferencia = DateTime.Now - hora1;
 
-                // Builds entries such as "A" + "12" giving "A12 [Espera:7]"; columns 0 and 1 must
-                // hold text, since GetString throws on other types or null.
-                listaTickets.Add((reader.GetString(0) + reader.GetString(1))
-                                 + " [Espera:" + (int)diferencia.TotalMinutes + "]");
+                    // Builds entries such as "A" + "12" giving "A12 [Espera:7]"; columns 0 and 1
+                    // must hold text, since GetString throws on other types or null.
+                    listaTickets.Add((reader.GetString(0) + reader.GetString(1))
+                                     + " [Espera:" + (int)diferencia.TotalMinutes + "]");
+                }
+            }
+            finally
+            {
+                reader.Close();
+                con.Close();
             }
             return listaTickets;
         }
