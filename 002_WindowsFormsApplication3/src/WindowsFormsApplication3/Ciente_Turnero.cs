@@ -369,10 +369,10 @@ namespace WindowsFormsApplication3
             StreamReader sr = new StreamReader(filename);
             XmlTextReader xr = new XmlTextReader(sr);
             xr.DtdProcessing = DtdProcessing.Ignore;
-            xr.MoveToContent();
 
             try
             {
+                xr.MoveToContent();
                 while (xr.Read())
                 {
                     if (xr.Name == "Type")
@@ -406,7 +406,8 @@ namespace WindowsFormsApplication3
             catch
             {
                 sr.Close();
-
+                // A message that cannot be read is not acted on.
+                throw;
             }
 
         }
