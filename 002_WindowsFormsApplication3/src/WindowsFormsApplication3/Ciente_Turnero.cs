@@ -611,12 +611,12 @@ namespace WindowsFormsApplication3
 
         public void saveToHistorical()
         {
+            OleDbConnection myConnection = new OleDbConnection();
             try
                 
             {
                 
 
-                OleDbConnection myConnection = new OleDbConnection();
                 myConnection.ConnectionString = myConnectionString;
 
                 OleDbCommand myCommand = myConnection.CreateCommand();
@@ -627,7 +627,6 @@ namespace WindowsFormsApplication3
                 myCommand.Parameters.AddWithValue("@datetime", DateTime.Now.ToString());
                 myConnection.Open();
                 myCommand.ExecuteNonQuery();
-                myConnection.Close();
 
 
 
@@ -647,6 +646,10 @@ namespace WindowsFormsApplication3
                     DumpLog(r);
                 }
 
+            }
+            finally
+            {
+                myConnection.Close();
             }
         }
         public static List<DataWindow> getTickets( int grupo)
@@ -683,7 +686,7 @@ namespace WindowsFormsApplication3
                     d.T3 = reader2.GetInt32(3).ToString();
                     DateTime created = reader2.GetDateTime(4);
                     TimeSpan ti = DateTime.Now - created;
-                    d.T4 = ti.Hours + ":" + ti.Minutes + "";
+                    d.T4 = (int)ti.TotalHours + ":" + ti.Minutes + "";
                     d.T5 = reader2.GetString(5);
                     d.Group = reader2.GetString(0).ToString();
                     listadeTurnos.Add(d);
@@ -873,6 +876,7 @@ namespace WindowsFormsApplication3
                                 }
                                 catch (Exception ex)
                                 {
+                                    MessageBox.Show(ex.Message);
                                 }
                             }
 
@@ -1021,23 +1025,25 @@ namespace WindowsFormsApplication3
         {
             try
             {
-                TcpClient client = new TcpClient(server, port);
-                Byte[] data = System.Text.Encoding.UTF8.GetBytes(message);
-                // Get a client stream for reading and writing.
-                NetworkStream stream = client.GetStream();
-                // Send the message to the connected TcpServer. 
-                stream.Write(data, 0, data.Length);
-                data = new Byte[256];
-                // String to store the response ASCII representation.
-                String responseData = String.Empty;
+                using (TcpClient client = new TcpClient(server, port))
+                {
+                    Byte[] data = System.Text.Encoding.UTF8.GetBytes(message);
+                    // Get a client stream for reading and writing.
+                    NetworkStream stream = client.GetStream();
+                    // Send the message to the connected TcpServer. 
+                    stream.Write(data, 0, data.Length);
+                    data = new Byte[256];
+                    // String to store the response ASCII representation.
+                    String responseData = String.Empty;
 
-                // Read the Tcp Server Response Bytes.
-                Int32 bytes = stream.Read(data, 0, data.Length);
-                responseData = System.Text.Encoding.ASCII.GetString(data, 0, bytes);
+                    // Read the Tcp Server Response Bytes.
+                    Int32 bytes = stream.Read(data, 0, data.Length);
+                    responseData = System.Text.Encoding.ASCII.GetString(data, 0, bytes);
 
-                // Close everything.
-                stream.Close();
-                client.Close();
+                    // Close everything.
+                    stream.Close();
+                    client.Close();
+                }
             }
             catch (ArgumentNullException enull)
             {
