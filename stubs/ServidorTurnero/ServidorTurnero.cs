@@ -175,7 +175,7 @@ namespace ServidorTurnero
                         NetworkStream stream = connection.GetStream();
                         byte[] data = Encoding.UTF8.GetBytes(xml.ToString());
                         stream.Write(data, 0, data.Length);
-                        // The client echoes what it reads, 256 bytes at a time, until this side closes.
+                        // The client echoes what it reads, 256 bytes at a time; the whole echo is read before closing.
                         var echo = new byte[256];
                         for (int echoed = 0, read; echoed < data.Length && (read = stream.Read(echo, 0, echo.Length)) > 0; echoed += read) { }
                         return;
