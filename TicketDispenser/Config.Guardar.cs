@@ -149,7 +149,7 @@ namespace TicketDispenser
             Properties.Settings.Default.print_pie_y = Convert.ToInt32(cbox_pie_y.Value);
             Properties.Settings.Default.print_pie_texto = txt_pie_texto.Text;
             Properties.Settings.Default.print_pie_tam = Convert.ToInt32(cbox_pie_tamaño.Value);
-            Properties.Settings.Default.print_key = Convert.ToString(cbox_print_key.Text);
+            Properties.Settings.Default.print_key = cbox_print_key.Text;
 
             Properties.Settings.Default.g1_prefix = g1_prefix;
             Properties.Settings.Default.g2_prefix = g2_prefix;

@@ -598,18 +598,17 @@ namespace TicketDispenser
             datosNode.AppendChild(newNode52);
 
 
-            // The button text size, font and color are written using ToString on the stored
-            // settings values.
+            // The button text size, font and color are written from the stored settings values.
             XmlNode newNode53 = xml.CreateElement("text_button_size");
             newNode53.AppendChild(xml.CreateTextNode(Properties.Settings.Default.text_button_size.ToString()));
             datosNode.AppendChild(newNode53);
 
             XmlNode newNode54 = xml.CreateElement("text_button_font");
-            newNode54.AppendChild(xml.CreateTextNode(Properties.Settings.Default.text_button_font.ToString()));
+            newNode54.AppendChild(xml.CreateTextNode(Properties.Settings.Default.text_button_font));
             datosNode.AppendChild(newNode54);
 
             XmlNode newNode55 = xml.CreateElement("text_button_color");
-            newNode55.AppendChild(xml.CreateTextNode(Properties.Settings.Default.text_button_color.ToString()));
+            newNode55.AppendChild(xml.CreateTextNode(Properties.Settings.Default.text_button_color));
             datosNode.AppendChild(newNode55);
 
             // The logo is written as width (ancho), length (largo), x, y and then the image path.
@@ -630,7 +629,7 @@ namespace TicketDispenser
             datosNode.AppendChild(newNode59);
 
             XmlNode newNode60 = xml.CreateElement("logo_image_url");
-            newNode60.AppendChild(xml.CreateTextNode(Properties.Settings.Default.logo_image_url.ToString()));
+            newNode60.AppendChild(xml.CreateTextNode(Properties.Settings.Default.logo_image_url));
             datosNode.AppendChild(newNode60);
 
             ///// pasa a documento

@@ -24,19 +24,16 @@ namespace TicketDispenser
                 // read_config runs again after a skin import; the lists start over.
                 printer1.Clear();
                 printer2.Clear();
-                string impresora;
                 foreach (string printer in PrinterSettings.InstalledPrinters)
                 {
-                    impresora = (string)printer;
-                    printer1.Add(impresora);
+                    printer1.Add(printer);
                 }
                 // The list is filled a second time so that each printer box gets its own data
                 // source. Two WinForms controls bound to one list share its current position, so
                 // picking a printer in one box would move the other.
                 foreach (string printer in PrinterSettings.InstalledPrinters)
                 {
-                    impresora = (string)printer;
-                    printer2.Add(impresora);
+                    printer2.Add(printer);
                 }
                 txt_impresora1.DataSource = printer1;
                 txt_impresora2.DataSource = printer2;
@@ -95,27 +92,27 @@ namespace TicketDispenser
             lbl_mensaje_doc.Text = Properties.Settings.Default.lbl_mensaje_doc;
             cbox_prom_font.Text = Properties.Settings.Default.prom_font;
             // NumericUpDown.Value throws ArgumentOutOfRangeException when the value is outside the
-            // control's Minimum and Maximum. Each cast value loaded from here on must fit its
+            // control's Minimum and Maximum. Each number loaded from here on must fit its
             // control's range, or read_config stops at that line and the later settings are not
             // loaded.
-            numprom_size.Value = (decimal)Properties.Settings.Default.prom_size;
-            numprom_x.Value = (decimal)Properties.Settings.Default.prom_x;
-            numprom_y.Value = (decimal)Properties.Settings.Default.prom_y;
+            numprom_size.Value = Properties.Settings.Default.prom_size;
+            numprom_x.Value = Properties.Settings.Default.prom_x;
+            numprom_y.Value = Properties.Settings.Default.prom_y;
             cbox_hora_font.Text = Properties.Settings.Default.hora_font;
-            num_hora_size.Value = (decimal)Properties.Settings.Default.hora_size;
-            num_hora_x.Value = (decimal)Properties.Settings.Default.hora_x;
-            num_hora_y.Value = (decimal)Properties.Settings.Default.hora_y;
+            num_hora_size.Value = Properties.Settings.Default.hora_size;
+            num_hora_x.Value = Properties.Settings.Default.hora_x;
+            num_hora_y.Value = Properties.Settings.Default.hora_y;
             cbox_doc_font.Text = Properties.Settings.Default.print_doc_font;
-            num_doc_size.Value = (decimal)Properties.Settings.Default.print_doc_size;
-            num_doc_x.Value = (decimal)Properties.Settings.Default.print_doc_x;
-            num_doc_y.Value = (decimal)Properties.Settings.Default.print_doc_y;
+            num_doc_size.Value = Properties.Settings.Default.print_doc_size;
+            num_doc_x.Value = Properties.Settings.Default.print_doc_x;
+            num_doc_y.Value = Properties.Settings.Default.print_doc_y;
 
             chk_solicita_doc.Checked = Properties.Settings.Default.document_input_activated;
 
-            num_logo_image_a.Value = (decimal)Properties.Settings.Default.logo_image_ancho;
-            num_logo_image_h.Value = (decimal)Properties.Settings.Default.logo_image_largo;
-            num_logo_image_x.Value = (decimal)Properties.Settings.Default.logo_image_x;
-            num_logo_image_y.Value = (decimal)Properties.Settings.Default.logo_image_y;
+            num_logo_image_a.Value = Properties.Settings.Default.logo_image_ancho;
+            num_logo_image_h.Value = Properties.Settings.Default.logo_image_largo;
+            num_logo_image_x.Value = Properties.Settings.Default.logo_image_x;
+            num_logo_image_y.Value = Properties.Settings.Default.logo_image_y;
             txt_logo_image_url.Text = Properties.Settings.Default.logo_image_url;
 
             // These window options are stored as integers. Only 1 counts as on; any other value
@@ -168,8 +165,8 @@ namespace TicketDispenser
             else
             { this.chk_alert_printing.Checked = false; }
             // The alert print size is loaded whether or not alert printing is on.
-            num_alert_ancho.Value = (decimal)Properties.Settings.Default.alert_printing_ancho;
-            num_alert_largo.Value = (decimal)Properties.Settings.Default.alert_printing_altura;
+            num_alert_ancho.Value = Properties.Settings.Default.alert_printing_ancho;
+            num_alert_largo.Value = Properties.Settings.Default.alert_printing_altura;
 
             // Only the on state sets the checkbox. When the database is off, the checkbox keeps its
             // designer value and its rule disables the two server paths, their browse buttons and
@@ -199,19 +196,19 @@ namespace TicketDispenser
             cbox_titulo_fuente.Text = Properties.Settings.Default.titulo_fuente;
             // The title, number and footer layout follows. Each gets a font name, an x and y
             // position, a size and, for title and footer, a text.
-            cbox_titulo_x.Value = (decimal)Properties.Settings.Default.print_titulo_x;
-            cbox_titulo_y.Value = (decimal)Properties.Settings.Default.print_titulo_y;
+            cbox_titulo_x.Value = Properties.Settings.Default.print_titulo_x;
+            cbox_titulo_y.Value = Properties.Settings.Default.print_titulo_y;
             txt_titulo.Text = Properties.Settings.Default.print_titulo_texto;
-            cbox_titulo_tam.Value = (decimal)Properties.Settings.Default.print_titulo_tam;
+            cbox_titulo_tam.Value = Properties.Settings.Default.print_titulo_tam;
             cbox_numero_fuente.Text = Properties.Settings.Default.numero_fuente;
-            cbox_num_tamaño.Value = (decimal)Properties.Settings.Default.print_numero_tam;
-            cbox_numero_x.Value = (decimal)Properties.Settings.Default.print_numero_x;
-            cbox_numero_y.Value = (decimal)Properties.Settings.Default.print_numero_y;
+            cbox_num_tamaño.Value = Properties.Settings.Default.print_numero_tam;
+            cbox_numero_x.Value = Properties.Settings.Default.print_numero_x;
+            cbox_numero_y.Value = Properties.Settings.Default.print_numero_y;
             cbox_pie_fuente.Text = Properties.Settings.Default.pie_fuente;
-            cbox_pie_x.Value = (decimal)Properties.Settings.Default.print_pie_x;
-            cbox_pie_y.Value = (decimal)Properties.Settings.Default.print_pie_y;
+            cbox_pie_x.Value = Properties.Settings.Default.print_pie_x;
+            cbox_pie_y.Value = Properties.Settings.Default.print_pie_y;
             txt_pie_texto.Text = Properties.Settings.Default.print_pie_texto;
-            cbox_pie_tamaño.Value = (decimal)Properties.Settings.Default.print_pie_tam;
+            cbox_pie_tamaño.Value = Properties.Settings.Default.print_pie_tam;
             cbox_print_key.Text = Properties.Settings.Default.print_key;
 
             // GetProperties returns both the static named colors and instance members such as R or
@@ -354,12 +351,12 @@ namespace TicketDispenser
             // This is set only after the color names were added above, so the text can match an
             // item of the list.
             cbox_blackground.Text = Properties.Settings.Default.background_color;
-            num_window_width.Value = (decimal)Properties.Settings.Default.width;
-            num_window_high.Value = (decimal)Properties.Settings.Default.high;
+            num_window_width.Value = Properties.Settings.Default.width;
+            num_window_high.Value = Properties.Settings.Default.high;
             txt_url_server1.Text = Properties.Settings.Default.bd_string;
             txt_url_skins.Text = Properties.Settings.Default.skins_folder;
             cbox_letter_max.Text = Properties.Settings.Default.letter_max;
-            num_number_max.Value = (decimal)Properties.Settings.Default.number_max;
+            num_number_max.Value = Properties.Settings.Default.number_max;
         }
 
         private void tabPage1_Click(object sender, EventArgs e)
@@ -389,122 +386,122 @@ namespace TicketDispenser
                 txt_group_name.Text = g1_name;
                 // The same range rule as the other NumericUpDown controls applies. A held value
                 // outside the control's range throws here, and the rest of the group is not shown.
-                num_group_x.Value = (decimal)g1_x;
-                num_group_y.Value = (decimal)g1_y;
-                num_group_w.Value = (decimal)g1_w;
-                num_group_h.Value = (decimal)g1_h;
+                num_group_x.Value = g1_x;
+                num_group_y.Value = g1_y;
+                num_group_w.Value = g1_w;
+                num_group_h.Value = g1_h;
                 txt_prefix.Text = g1_prefix;
-                num_g_server.Value = (decimal)g1_server;
+                num_g_server.Value = g1_server;
             }
             else if (cbox_groups.Text == "2")
             {
                 txt_group_name.Text = g2_name;
-                num_group_x.Value = (decimal)g2_x;
-                num_group_y.Value = (decimal)g2_y;
-                num_group_w.Value = (decimal)g2_w;
-                num_group_h.Value = (decimal)g2_h;
+                num_group_x.Value = g2_x;
+                num_group_y.Value = g2_y;
+                num_group_w.Value = g2_w;
+                num_group_h.Value = g2_h;
                 txt_prefix.Text = g2_prefix;
-                num_g_server.Value = (decimal)g2_server;
+                num_g_server.Value = g2_server;
             }
             else if (cbox_groups.Text == "3")
             {
                 txt_group_name.Text = g3_name;
-                num_group_x.Value = (decimal)g3_x;
-                num_group_y.Value = (decimal)g3_y;
-                num_group_w.Value = (decimal)g3_w;
-                num_group_h.Value = (decimal)g3_h;
+                num_group_x.Value = g3_x;
+                num_group_y.Value = g3_y;
+                num_group_w.Value = g3_w;
+                num_group_h.Value = g3_h;
                 txt_prefix.Text = g3_prefix;
-                num_g_server.Value = (decimal)g3_server;
+                num_g_server.Value = g3_server;
             }
             else if (cbox_groups.Text == "4")
             {
                 txt_group_name.Text = g4_name;
-                num_group_x.Value = (decimal)g4_x;
-                num_group_y.Value = (decimal)g4_y;
-                num_group_w.Value = (decimal)g4_w;
-                num_group_h.Value = (decimal)g4_h;
+                num_group_x.Value = g4_x;
+                num_group_y.Value = g4_y;
+                num_group_w.Value = g4_w;
+                num_group_h.Value = g4_h;
                 txt_prefix.Text = g4_prefix;
-                num_g_server.Value = (decimal)g4_server;
+                num_g_server.Value = g4_server;
             }
             else if (cbox_groups.Text == "5")
             {
                 txt_group_name.Text = g5_name;
-                num_group_x.Value = (decimal)g5_x;
-                num_group_y.Value = (decimal)g5_y;
-                num_group_w.Value = (decimal)g5_w;
-                num_group_h.Value = (decimal)g5_h;
+                num_group_x.Value = g5_x;
+                num_group_y.Value = g5_y;
+                num_group_w.Value = g5_w;
+                num_group_h.Value = g5_h;
                 txt_prefix.Text = g5_prefix;
-                num_g_server.Value = (decimal)g5_server;
+                num_g_server.Value = g5_server;
             }
             else if (cbox_groups.Text == "6")
             {
                 txt_group_name.Text = g6_name;
-                num_group_x.Value = (decimal)g6_x;
-                num_group_y.Value = (decimal)g6_y;
-                num_group_w.Value = (decimal)g6_w;
-                num_group_h.Value = (decimal)g6_h;
+                num_group_x.Value = g6_x;
+                num_group_y.Value = g6_y;
+                num_group_w.Value = g6_w;
+                num_group_h.Value = g6_h;
                 txt_prefix.Text = g6_prefix;
-                num_g_server.Value = (decimal)g6_server;
+                num_g_server.Value = g6_server;
             }
             else if (cbox_groups.Text == "7")
             {
                 txt_group_name.Text = g7_name;
-                num_group_x.Value = (decimal)g7_x;
-                num_group_y.Value = (decimal)g7_y;
-                num_group_w.Value = (decimal)g7_w;
-                num_group_h.Value = (decimal)g7_h;
+                num_group_x.Value = g7_x;
+                num_group_y.Value = g7_y;
+                num_group_w.Value = g7_w;
+                num_group_h.Value = g7_h;
                 txt_prefix.Text = g7_prefix;
-                num_g_server.Value = (decimal)g7_server;
+                num_g_server.Value = g7_server;
             }
             else if (cbox_groups.Text == "8")
             {
                 txt_group_name.Text = g8_name;
-                num_group_x.Value = (decimal)g8_x;
-                num_group_y.Value = (decimal)g8_y;
-                num_group_w.Value = (decimal)g8_w;
-                num_group_h.Value = (decimal)g8_h;
+                num_group_x.Value = g8_x;
+                num_group_y.Value = g8_y;
+                num_group_w.Value = g8_w;
+                num_group_h.Value = g8_h;
                 txt_prefix.Text = g8_prefix;
-                num_g_server.Value = (decimal)g8_server;
+                num_g_server.Value = g8_server;
             }
             else if (cbox_groups.Text == "9")
             {
                 txt_group_name.Text = g9_name;
-                num_group_x.Value = (decimal)g9_x;
-                num_group_y.Value = (decimal)g9_y;
-                num_group_w.Value = (decimal)g9_w;
-                num_group_h.Value = (decimal)g9_h;
+                num_group_x.Value = g9_x;
+                num_group_y.Value = g9_y;
+                num_group_w.Value = g9_w;
+                num_group_h.Value = g9_h;
                 txt_prefix.Text = g9_prefix;
-                num_g_server.Value = (decimal)g9_server;
+                num_g_server.Value = g9_server;
             }
             else if (cbox_groups.Text == "10")
             {
                 txt_group_name.Text = g10_name;
-                num_group_x.Value = (decimal)g10_x;
-                num_group_y.Value = (decimal)g10_y;
-                num_group_w.Value = (decimal)g10_w;
-                num_group_h.Value = (decimal)g10_h;
+                num_group_x.Value = g10_x;
+                num_group_y.Value = g10_y;
+                num_group_w.Value = g10_w;
+                num_group_h.Value = g10_h;
                 txt_prefix.Text = g10_prefix;
-                num_g_server.Value = (decimal)g10_server;
+                num_g_server.Value = g10_server;
             }
             else if (cbox_groups.Text == "11")
             {
                 txt_group_name.Text = g11_name;
-                num_group_x.Value = (decimal)g11_x;
-                num_group_y.Value = (decimal)g11_y;
-                num_group_w.Value = (decimal)g11_w;
-                num_group_h.Value = (decimal)g11_h;
+                num_group_x.Value = g11_x;
+                num_group_y.Value = g11_y;
+                num_group_w.Value = g11_w;
+                num_group_h.Value = g11_h;
                 txt_prefix.Text = g11_prefix;
-                num_g_server.Value = (decimal)g11_server;
+                num_g_server.Value = g11_server;
             }
             else if (cbox_groups.Text == "12")
             {
                 txt_group_name.Text = g12_name;
-                num_group_x.Value = (decimal)g12_x;
-                num_group_y.Value = (decimal)g12_y;
-                num_group_w.Value = (decimal)g12_w;
-                num_group_h.Value = (decimal)g12_h;
+                num_group_x.Value = g12_x;
+                num_group_y.Value = g12_y;
+                num_group_w.Value = g12_w;
+                num_group_h.Value = g12_h;
                 txt_prefix.Text = g12_prefix;
-                num_g_server.Value = (decimal)g12_server;
+                num_g_server.Value = g12_server;
             }
         }
 

@@ -145,49 +145,49 @@ namespace TicketDispenser
             }
 
             g1_letter = Properties.Settings.Default.g1_letter;
-            g1_number = Convert.ToInt32(Properties.Settings.Default.g1_number);
+            g1_number = Properties.Settings.Default.g1_number;
 
             g2_letter = Properties.Settings.Default.g2_letter;
-            g2_number = Convert.ToInt32(Properties.Settings.Default.g2_number);
+            g2_number = Properties.Settings.Default.g2_number;
 
             g3_letter = Properties.Settings.Default.g3_letter;
-            g3_number = Convert.ToInt32(Properties.Settings.Default.g3_number);
+            g3_number = Properties.Settings.Default.g3_number;
 
             g4_letter = Properties.Settings.Default.g4_letter;
-            g4_number = Convert.ToInt32(Properties.Settings.Default.g4_number);
+            g4_number = Properties.Settings.Default.g4_number;
 
 
             g5_letter = Properties.Settings.Default.g5_letter;
-            g5_number = Convert.ToInt32(Properties.Settings.Default.g5_number);
+            g5_number = Properties.Settings.Default.g5_number;
 
             g6_letter = Properties.Settings.Default.g6_letter;
-            g6_number = Convert.ToInt32(Properties.Settings.Default.g6_number);
+            g6_number = Properties.Settings.Default.g6_number;
 
             g7_letter = Properties.Settings.Default.g7_letter;
-            g7_number = Convert.ToInt32(Properties.Settings.Default.g7_number);
+            g7_number = Properties.Settings.Default.g7_number;
 
             g8_letter = Properties.Settings.Default.g8_letter;
-            g8_number = Convert.ToInt32(Properties.Settings.Default.g8_number);
+            g8_number = Properties.Settings.Default.g8_number;
 
 
             g9_letter = Properties.Settings.Default.g9_letter;
-            g9_number = Convert.ToInt32(Properties.Settings.Default.g9_number);
+            g9_number = Properties.Settings.Default.g9_number;
 
             g10_letter = Properties.Settings.Default.g10_letter;
-            g10_number = Convert.ToInt32(Properties.Settings.Default.g10_number);
+            g10_number = Properties.Settings.Default.g10_number;
 
             g11_letter = Properties.Settings.Default.g11_letter;
-            g11_number = Convert.ToInt32(Properties.Settings.Default.g11_number);
+            g11_number = Properties.Settings.Default.g11_number;
 
             g12_letter = Properties.Settings.Default.g12_letter;
-            g12_number = Convert.ToInt32(Properties.Settings.Default.g12_number);
+            g12_number = Properties.Settings.Default.g12_number;
 
 
 
             lbl_letter_counter.Text = Properties.Settings.Default.g1_letter;
             // If Value changes, ValueChanged runs refreshGroup with actual_group still 1, which
             // copies the shown letter and number into g1_letter and g1_number.
-            num_counter.Value = Convert.ToInt32(Properties.Settings.Default.g1_number);
+            num_counter.Value = Properties.Settings.Default.g1_number;
             lbl_group1.ForeColor = Color.Red;
 
 
@@ -395,7 +395,7 @@ namespace TicketDispenser
             // the WHERE clause.
             myCommand.CommandText = "UPDATE contador set g_number = ?, g_letter = ? where g_group = " + grupo + "";
             myCommand.Parameters.AddWithValue("@g_number", number_local);
-            myCommand.Parameters.AddWithValue("@g_letter", letter_local.ToString());
+            myCommand.Parameters.AddWithValue("@g_letter", letter_local);
 
 
             // If Open or the update throws, the exception goes to the caller; an open connection

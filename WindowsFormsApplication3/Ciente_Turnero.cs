@@ -264,11 +264,11 @@ namespace WindowsFormsApplication3
             }
 
             cbox_grupo_llamado.Text = Turnero.Properties.Settings.Default.last_group;
-            lbl_actual.Font = new Font(Turnero.Properties.Settings.Default.result_font, (float)Turnero.Properties.Settings.Default.result_size + (float).25);
+            lbl_actual.Font = new Font(Turnero.Properties.Settings.Default.result_font, Turnero.Properties.Settings.Default.result_size + .25F);
             lbl_actual.Location = new Point(Turnero.Properties.Settings.Default.result_x, Turnero.Properties.Settings.Default.result_y);
             lbl_actual.ForeColor = Color.FromName(Turnero.Properties.Settings.Default.result_color);
 
-            lbl_documento.Font = new Font(Turnero.Properties.Settings.Default.doc_font, (float)Turnero.Properties.Settings.Default.doc_size + (float).25);
+            lbl_documento.Font = new Font(Turnero.Properties.Settings.Default.doc_font, Turnero.Properties.Settings.Default.doc_size + .25F);
             lbl_documento.Location = new Point(Turnero.Properties.Settings.Default.doc_x, Turnero.Properties.Settings.Default.doc_y);
             lbl_documento.ForeColor = Color.FromName(Turnero.Properties.Settings.Default.doc_color);
 
@@ -623,7 +623,7 @@ namespace WindowsFormsApplication3
                 myCommand.CommandText = "INSERT into historical  (grupo, cliente, fechahora)  Values (@group, @client, @datetime)";
 
                 myCommand.Parameters.AddWithValue("@group", (cbox_grupo_llamado.SelectedIndex + 1).ToString());
-                myCommand.Parameters.AddWithValue("@client", Turnero.Properties.Settings.Default.puesto.ToString());//envio el puesto del cliente
+                myCommand.Parameters.AddWithValue("@client", Turnero.Properties.Settings.Default.puesto);//envio el puesto del cliente
                 myCommand.Parameters.AddWithValue("@datetime", DateTime.Now.ToString());
                 myConnection.Open();
                 myCommand.ExecuteNonQuery();
@@ -679,7 +679,7 @@ namespace WindowsFormsApplication3
                 while (reader2.Read())
                 {
                     DataWindow d = new DataWindow();
-                    d.T2 = reader2.GetString(0).ToString();
+                    d.T2 = reader2.GetString(0);
                     d.T1 = reader2.GetString(1) + reader2.GetString(2);
                     d.Letter = reader2.GetString(1) ;
                     d.Number =  reader2.GetString(2);
@@ -688,7 +688,7 @@ namespace WindowsFormsApplication3
                     TimeSpan ti = DateTime.Now - created;
                     d.T4 = (int)ti.TotalHours + ":" + ti.Minutes + "";
                     d.T5 = reader2.GetString(5);
-                    d.Group = reader2.GetString(0).ToString();
+                    d.Group = reader2.GetString(0);
                     listadeTurnos.Add(d);
 
 
@@ -761,7 +761,7 @@ namespace WindowsFormsApplication3
                 //miro primero los pendientes si es mayo a cero
                 if (Turnero.Properties.Settings.Default.bd_activated == 1)
                 {
-                    grupoActual = Convert.ToInt32( cbox_grupo_llamado.SelectedIndex + 1);
+                    grupoActual = cbox_grupo_llamado.SelectedIndex + 1;
                     listaDetickets = getTickets(grupoActual);
                     if (listaDetickets.Count > 0) 
                     {
@@ -1307,7 +1307,7 @@ namespace WindowsFormsApplication3
 
         private void timer_tickets_pendientes_Tick(object sender, EventArgs e)
         {
-            listaDetickets = getTickets( Convert.ToInt32( cbox_grupo_llamado.SelectedIndex +1));
+            listaDetickets = getTickets( cbox_grupo_llamado.SelectedIndex +1);
             if (listaDetickets.Count > 0)
             {
                 notify_tickets.Visible = true;
