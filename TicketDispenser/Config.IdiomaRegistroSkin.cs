@@ -634,11 +634,8 @@ namespace TicketDispenser
 
             ///// pasa a documento
 
-            XmlDocument sessionConfirmValue = new XmlDocument();
-            // The document is reparsed from its InnerXml into a new XmlDocument and saved from
-            // there. Save overwrites any existing file at that path.
-            sessionConfirmValue.LoadXml(xml.InnerXml);
-            sessionConfirmValue.Save((saveSkinFile.FileName));
+            // Save overwrites any existing file at that path.
+            xml.Save(saveSkinFile.FileName);
         }
 
     }

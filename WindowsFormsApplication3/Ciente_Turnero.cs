@@ -785,20 +785,19 @@ namespace WindowsFormsApplication3
                                         if (verificar_existencia_turno(dato_desde_otra_ventana.T3)==1)
                                         {
                                             //se debe de mostrar un mensaje  
-                                              DialogResult message;
                                          
                                         
                                             if (Turnero.Properties.Settings.Default.idioma == 1)
                                             {
                                                 //ESPANOL
-                                                message = MessageBox.Show("El ticket no está disponible", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                                MessageBox.Show("El ticket no está disponible", "Aviso", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                             
                                             }else if(Turnero.Properties.Settings.Default.idioma ==0){
                                                 //INGLÉS
-                                                message = MessageBox.Show("This ticket is alredy used", "Notify", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                                MessageBox.Show("This ticket is alredy used", "Notify", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                             }else if(Turnero.Properties.Settings.Default.idioma ==2){
 
-                                                message = MessageBox.Show("Nao está disponivel", "Alerta", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                                MessageBox.Show("Nao está disponivel", "Alerta", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                                             }
                                             //la idea es que se vacie el label y el botton se puede desabilitar
                                             lbl_actual.Text = "-";
@@ -964,21 +963,20 @@ namespace WindowsFormsApplication3
 
 
 
-                        DialogResult message;
                         if (Turnero.Properties.Settings.Default.idioma == 1)
                         {
                             //ESPANOL
-                             message = MessageBox.Show("No hay tickets disponibles", "Alerta", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            MessageBox.Show("No hay tickets disponibles", "Alerta", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         }
                         else if (Turnero.Properties.Settings.Default.idioma == 0)
                         {
                             //INGLÉS
-                            message = MessageBox.Show("There are no pending numbers", "Alert", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            MessageBox.Show("There are no pending numbers", "Alert", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         }
                         else if (Turnero.Properties.Settings.Default.idioma == 2)
                         {
 
-                            message = MessageBox.Show("Não há senhas pendentes", "Alerta", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                            MessageBox.Show("Não há senhas pendentes", "Alerta", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         }
                         //la idea es que se vacie el label y el botton se puede desabilitar
                         lbl_actual.Text = "-";
