@@ -1078,7 +1078,7 @@ namespace TicketDispenser
             this.tab_grupos.TabIndex = 0;
             this.tab_grupos.Text = "Grupos";
             this.tab_grupos.UseVisualStyleBackColor = true;
-            this.tab_grupos.Click += new System.EventHandler(this.tabPage1_Click);
+            this.tab_grupos.Click += new System.EventHandler(this.tab_grupos_Click);
             // 
             // gbox_counters
             // 

@@ -359,7 +359,7 @@ namespace TicketDispenser
             num_number_max.Value = Properties.Settings.Default.number_max;
         }
 
-        private void tabPage1_Click(object sender, EventArgs e)
+        private void tab_grupos_Click(object sender, EventArgs e)
         {
         }
 

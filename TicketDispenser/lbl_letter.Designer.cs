@@ -239,7 +239,7 @@ namespace TicketDispenser
             this.btn_resetAll.TabStop = false;
             this.btn_resetAll.Text = "Resetear todos";
             this.btn_resetAll.UseVisualStyleBackColor = true;
-            this.btn_resetAll.Click += new System.EventHandler(this.button1_Click);
+            this.btn_resetAll.Click += new System.EventHandler(this.btn_resetAll_Click);
             // 
             // lbl_letter_counter
             // 

@@ -1112,11 +1112,10 @@ namespace TicketDispenser
  
 
         /// <summary>
-        /// This is the click handler of btn_resetAll. It sets every group to letter A and number 0,
-        /// saves, and writes the same values to the database only when db_activated and
-        /// contador_bdd_activado are both 1.
+        /// Sets every group to letter A and number 0, saves, and writes the same values to the
+        /// database only when db_activated and contador_bdd_activado are both 1.
         /// </summary>
-        private void button1_Click(object sender, EventArgs e)
+        private void btn_resetAll_Click(object sender, EventArgs e)
         {
 
             Properties.Settings.Default.g1_letter = "A";

@@ -22,7 +22,7 @@ namespace WindowsFormsApplication3
             this.mnu_configuracion = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.item_configuracion = new System.Windows.Forms.ToolStripMenuItem();
             this.resetarContadoresToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.resetarImpresoraToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.resetarMarquesinaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.limpiarPendientesToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.salirToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
@@ -63,14 +63,14 @@ namespace WindowsFormsApplication3
             this.btn_anunciar.TabIndex = 10;
             this.btn_anunciar.Text = "Anunciar";
             this.btn_anunciar.UseVisualStyleBackColor = true;
-            this.btn_anunciar.Click += new System.EventHandler(this.button2_Click);
+            this.btn_anunciar.Click += new System.EventHandler(this.btn_anunciar_Click);
             // 
             // mnu_configuracion
             // 
             this.mnu_configuracion.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.item_configuracion,
             this.resetarContadoresToolStripMenuItem,
-            this.resetarImpresoraToolStripMenuItem,
+            this.resetarMarquesinaToolStripMenuItem,
             this.limpiarPendientesToolStripMenuItem,
             this.salirToolStripMenuItem});
             this.mnu_configuracion.Name = "menú";
@@ -81,7 +81,7 @@ namespace WindowsFormsApplication3
             this.item_configuracion.Name = "item_configuracion";
             this.item_configuracion.Size = new System.Drawing.Size(183, 22);
             this.item_configuracion.Text = "Configuración";
-            this.item_configuracion.Click += new System.EventHandler(this.configuraciónToolStripMenuItem_Click);
+            this.item_configuracion.Click += new System.EventHandler(this.item_configuracion_Click);
             // 
             // resetarContadoresToolStripMenuItem
             // 
@@ -90,12 +90,12 @@ namespace WindowsFormsApplication3
             this.resetarContadoresToolStripMenuItem.Text = "Resetar Contadores";
             this.resetarContadoresToolStripMenuItem.Click += new System.EventHandler(this.resetarContadoresToolStripMenuItem_Click);
             // 
-            // resetarImpresoraToolStripMenuItem
+            // resetarMarquesinaToolStripMenuItem
             // 
-            this.resetarImpresoraToolStripMenuItem.Name = "resetarImpresoraToolStripMenuItem";
-            this.resetarImpresoraToolStripMenuItem.Size = new System.Drawing.Size(183, 22);
-            this.resetarImpresoraToolStripMenuItem.Text = "Resetear Marquesina";
-            this.resetarImpresoraToolStripMenuItem.Click += new System.EventHandler(this.resetarImpresoraToolStripMenuItem_Click_2);
+            this.resetarMarquesinaToolStripMenuItem.Name = "resetarMarquesinaToolStripMenuItem";
+            this.resetarMarquesinaToolStripMenuItem.Size = new System.Drawing.Size(183, 22);
+            this.resetarMarquesinaToolStripMenuItem.Text = "Resetear Marquesina";
+            this.resetarMarquesinaToolStripMenuItem.Click += new System.EventHandler(this.resetarMarquesinaToolStripMenuItem_Click);
             // 
             // limpiarPendientesToolStripMenuItem
             // 
@@ -167,7 +167,7 @@ namespace WindowsFormsApplication3
             this.cbox_grupo_llamado.Name = "cbox_grupo_llamado";
             this.cbox_grupo_llamado.Size = new System.Drawing.Size(129, 21);
             this.cbox_grupo_llamado.TabIndex = 12;
-            this.cbox_grupo_llamado.SelectedIndexChanged += new System.EventHandler(this.cbox_tipo_llamado_SelectedIndexChanged);
+            this.cbox_grupo_llamado.SelectedIndexChanged += new System.EventHandler(this.cbox_grupo_llamado_SelectedIndexChanged);
             // 
             // btn_viewtTickets
             // 
@@ -213,7 +213,7 @@ namespace WindowsFormsApplication3
             this.btn_anterior.Text = "Anterior";
             this.btn_anterior.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.btn_anterior.UseVisualStyleBackColor = true;
-            this.btn_anterior.Click += new System.EventHandler(this.button1_Click);
+            this.btn_anterior.Click += new System.EventHandler(this.btn_anterior_Click);
             // 
             // btn_conectar
             // 
@@ -289,7 +289,7 @@ namespace WindowsFormsApplication3
         private System.Windows.Forms.Button btn_viewtTickets;
         private System.Windows.Forms.Label lbl_documento;
         private System.Windows.Forms.Button btn_reasignar;
-        private System.Windows.Forms.ToolStripMenuItem resetarImpresoraToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem resetarMarquesinaToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem resetarContadoresToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem limpiarPendientesToolStripMenuItem;
         private System.Windows.Forms.NotifyIcon notify_tickets;

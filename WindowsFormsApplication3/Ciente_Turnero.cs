@@ -1076,7 +1076,7 @@ namespace WindowsFormsApplication3
         }
 
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btn_anunciar_Click(object sender, EventArgs e)
         {
             try
             {
@@ -1115,7 +1115,7 @@ namespace WindowsFormsApplication3
             }
         }
 
-        private void configuraciónToolStripMenuItem_Click(object sender, EventArgs e)
+        private void item_configuracion_Click(object sender, EventArgs e)
         {
             Configuracion v_configuracion = new Configuracion();
             v_configuracion.ShowDialog();
@@ -1127,7 +1127,7 @@ namespace WindowsFormsApplication3
             this.Close();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btn_anterior_Click(object sender, EventArgs e)
         {
             try
             {
@@ -1169,7 +1169,7 @@ namespace WindowsFormsApplication3
 
         }
 
-        private void cbox_tipo_llamado_SelectedIndexChanged(object sender, EventArgs e)
+        private void cbox_grupo_llamado_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (!initializing)
             {
@@ -1245,7 +1245,7 @@ namespace WindowsFormsApplication3
             reasignar_grupo();
         }
 
-        private void resetarImpresoraToolStripMenuItem_Click_2(object sender, EventArgs e)
+        private void resetarMarquesinaToolStripMenuItem_Click(object sender, EventArgs e)
         {
             DataWindow d = new DataWindow();
             d.Type = 530;

@@ -355,7 +355,7 @@ namespace Turnero.Tests
                 Campo<TextBox>(marquesina, "txt_t2").Text = "Señal";
                 Clic(marquesina, "btn_guardar");
             });
-            Menu("resetarImpresoraToolStripMenuItem");
+            Menu("resetarMarquesinaToolStripMenuItem");
             Esperar(() => servidor.Marquee[1] == "Señal");
             Assert.Equal("Atención", primero);
             Assert.Equal("Tenga su documento a mano para agilizar el trámite. Gracias por su paciencia.", ultimo);
