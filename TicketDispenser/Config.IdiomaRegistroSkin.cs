@@ -70,7 +70,7 @@ namespace TicketDispenser
         /// Relabels the form from the language combo. Index 0 sets English and index 2 sets
         /// Portuguese. Any other index, including 1 and -1, leaves every label as it currently is.
         /// </summary>
-        public void validadIdioma()
+        public void validarIdioma()
         {
             // A label that this branch sets but the other branch does not keeps its last text when
             // the language changes.

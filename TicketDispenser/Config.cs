@@ -380,7 +380,7 @@ namespace TicketDispenser
             cargar_fuentes();
             cbox_letter_max.DataSource=array_letras_max;
             read_config();    
-            validadIdioma();
+            validarIdioma();
             readcpu();
             Cursor.Show();
         }

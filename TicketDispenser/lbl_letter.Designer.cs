@@ -46,7 +46,7 @@ namespace TicketDispenser
             this.btn_cancel = new System.Windows.Forms.Button();
             this.btn_resetAll = new System.Windows.Forms.Button();
             this.lbl_letter_counter = new System.Windows.Forms.Label();
-            this.tbn_up = new System.Windows.Forms.Button();
+            this.btn_up = new System.Windows.Forms.Button();
             this.btn_down = new System.Windows.Forms.Button();
             this.chk_reset_db = new System.Windows.Forms.CheckBox();
             ((System.ComponentModel.ISupportInitialize)(this.num_counter)).BeginInit();
@@ -251,16 +251,16 @@ namespace TicketDispenser
             this.lbl_letter_counter.TabIndex = 7;
             this.lbl_letter_counter.Text = "A";
             // 
-            // tbn_up
+            // btn_up
             // 
-            this.tbn_up.Location = new System.Drawing.Point(424, 156);
-            this.tbn_up.Name = "tbn_up";
-            this.tbn_up.Size = new System.Drawing.Size(29, 71);
-            this.tbn_up.TabIndex = 8;
-            this.tbn_up.TabStop = false;
-            this.tbn_up.Text = "Λ";
-            this.tbn_up.UseVisualStyleBackColor = true;
-            this.tbn_up.Click += new System.EventHandler(this.tbn_up_Click);
+            this.btn_up.Location = new System.Drawing.Point(424, 156);
+            this.btn_up.Name = "btn_up";
+            this.btn_up.Size = new System.Drawing.Size(29, 71);
+            this.btn_up.TabIndex = 8;
+            this.btn_up.TabStop = false;
+            this.btn_up.Text = "Λ";
+            this.btn_up.UseVisualStyleBackColor = true;
+            this.btn_up.Click += new System.EventHandler(this.btn_up_Click);
             // 
             // btn_down
             // 
@@ -294,7 +294,7 @@ namespace TicketDispenser
             this.ClientSize = new System.Drawing.Size(1107, 457);
             this.Controls.Add(this.chk_reset_db);
             this.Controls.Add(this.btn_down);
-            this.Controls.Add(this.tbn_up);
+            this.Controls.Add(this.btn_up);
             this.Controls.Add(this.lbl_letter_counter);
             this.Controls.Add(this.btn_resetAll);
             this.Controls.Add(this.btn_cancel);
@@ -344,7 +344,7 @@ namespace TicketDispenser
         private System.Windows.Forms.Button btn_cancel;
         private System.Windows.Forms.Button btn_resetAll;
         private System.Windows.Forms.Label lbl_letter_counter;
-        private System.Windows.Forms.Button tbn_up;
+        private System.Windows.Forms.Button btn_up;
         private System.Windows.Forms.Button btn_down;
         private System.Windows.Forms.CheckBox chk_reset_db;
 

@@ -192,7 +192,7 @@ namespace TicketDispenser
 
 
 
-            validaridioma();
+            validarIdioma();
 
 
 
@@ -202,7 +202,7 @@ namespace TicketDispenser
         /// An idioma of 0 switches the texts to English and 2 to Portuguese. Any other value keeps
         /// the Spanish texts set in the designer.
         /// </summary>
-        public void validaridioma()
+        public void validarIdioma()
         {
 
             if (Properties.Settings.Default.idioma == 0) //ingles
@@ -1203,7 +1203,7 @@ namespace TicketDispenser
         /// letter_max. With letter_max "C" the sequence is A, B, C, A. A letter not in the array
         /// and not equal to letter_max is left unchanged.
         /// </summary>
-        private void tbn_up_Click(object sender, EventArgs e)
+        private void btn_up_Click(object sender, EventArgs e)
         {
 
             if (lbl_letter_counter.Text == array_letras[array_letras.Length - 1] || lbl_letter_counter.Text == Properties.Settings.Default.letter_max)

@@ -32,7 +32,7 @@ namespace WindowsFormsApplication3
             this.toolStripStatusLabel5 = new System.Windows.Forms.ToolStripStatusLabel();
             this.st_puesto = new System.Windows.Forms.ToolStripStatusLabel();
             this.cbox_grupo_llamado = new System.Windows.Forms.ComboBox();
-            this.btn_viewtTickets = new System.Windows.Forms.Button();
+            this.btn_viewTickets = new System.Windows.Forms.Button();
             this.lbl_documento = new System.Windows.Forms.Label();
             this.btn_reasignar = new System.Windows.Forms.Button();
             this.btn_anterior = new System.Windows.Forms.Button();
@@ -169,16 +169,16 @@ namespace WindowsFormsApplication3
             this.cbox_grupo_llamado.TabIndex = 12;
             this.cbox_grupo_llamado.SelectedIndexChanged += new System.EventHandler(this.cbox_grupo_llamado_SelectedIndexChanged);
             // 
-            // btn_viewtTickets
+            // btn_viewTickets
             // 
-            this.btn_viewtTickets.Anchor = System.Windows.Forms.AnchorStyles.Right;
-            this.btn_viewtTickets.Location = new System.Drawing.Point(295, 223);
-            this.btn_viewtTickets.Name = "btn_viewtTickets";
-            this.btn_viewtTickets.Size = new System.Drawing.Size(129, 23);
-            this.btn_viewtTickets.TabIndex = 13;
-            this.btn_viewtTickets.Text = "Ver tickets pendientes";
-            this.btn_viewtTickets.UseVisualStyleBackColor = true;
-            this.btn_viewtTickets.Click += new System.EventHandler(this.btn_viewtTickets_Click);
+            this.btn_viewTickets.Anchor = System.Windows.Forms.AnchorStyles.Right;
+            this.btn_viewTickets.Location = new System.Drawing.Point(295, 223);
+            this.btn_viewTickets.Name = "btn_viewTickets";
+            this.btn_viewTickets.Size = new System.Drawing.Size(129, 23);
+            this.btn_viewTickets.TabIndex = 13;
+            this.btn_viewTickets.Text = "Ver tickets pendientes";
+            this.btn_viewTickets.UseVisualStyleBackColor = true;
+            this.btn_viewTickets.Click += new System.EventHandler(this.btn_viewTickets_Click);
             // 
             // lbl_documento
             // 
@@ -248,7 +248,7 @@ namespace WindowsFormsApplication3
             this.ClientSize = new System.Drawing.Size(436, 312);
             this.ContextMenuStrip = this.mnu_configuracion;
             this.Controls.Add(this.btn_reasignar);
-            this.Controls.Add(this.btn_viewtTickets);
+            this.Controls.Add(this.btn_viewTickets);
             this.Controls.Add(this.cbox_grupo_llamado);
             this.Controls.Add(this.statusStrip1);
             this.Controls.Add(this.btn_anunciar);
@@ -286,7 +286,7 @@ namespace WindowsFormsApplication3
         private System.Windows.Forms.ToolStripStatusLabel st_server;
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusLabel5;
         private System.Windows.Forms.ComboBox cbox_grupo_llamado;
-        private System.Windows.Forms.Button btn_viewtTickets;
+        private System.Windows.Forms.Button btn_viewTickets;
         private System.Windows.Forms.Label lbl_documento;
         private System.Windows.Forms.Button btn_reasignar;
         private System.Windows.Forms.ToolStripMenuItem resetarMarquesinaToolStripMenuItem;

@@ -93,7 +93,7 @@ namespace WindowsFormsApplication3
                 mnu_configuracion.Items[4].Text = Turnero.Resources.clienteEN.client_m_exit;
                 
                 //tickets
-                btn_viewtTickets.Text = "View pending Tickets";
+                btn_viewTickets.Text = "View pending Tickets";
 
             }/*ingles*/
             if (Turnero.Properties.Settings.Default.idioma == 2)
@@ -108,7 +108,7 @@ namespace WindowsFormsApplication3
                 mnu_configuracion.Items[2].Text = Turnero.Resources.clientePT.client_m_reset_marquee;
                 mnu_configuracion.Items[4].Text = Turnero.Resources.clientePT.client_m_exit;
                 //tickets
-                btn_viewtTickets.Text = "Ver senhas pendentes";
+                btn_viewTickets.Text = "Ver senhas pendentes";
             }/* PORTUGUEZ */
 
         }
@@ -278,11 +278,11 @@ namespace WindowsFormsApplication3
             }
             if (Turnero.Properties.Settings.Default.list_button == 1 && Turnero.Properties.Settings.Default.bd_activated == 1)
             {
-                btn_viewtTickets.Visible = true;
+                btn_viewTickets.Visible = true;
             }
             else
             {
-                btn_viewtTickets.Visible = false;
+                btn_viewTickets.Visible = false;
             }
         }
         public void server1()
@@ -1189,7 +1189,7 @@ namespace WindowsFormsApplication3
             mutex.ReleaseMutex();
         }
 
-        private void btn_viewtTickets_Click(object sender, EventArgs e)
+        private void btn_viewTickets_Click(object sender, EventArgs e)
         {
 
             conectar(false);

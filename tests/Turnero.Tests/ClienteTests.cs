@@ -193,7 +193,7 @@ namespace Turnero.Tests
                 tabla.CurrentCell = tabla.Rows[1].Cells[0];
                 Clic(lista, "btn_llamar");
             });
-            Clic(cliente, "btn_viewtTickets");
+            Clic(cliente, "btn_viewTickets");
             Assert.Equal(2, filas);
             Esperar(() => Actual() == "A6");
             Assert.Equal("G1", Recibidos("102").Single()["Group"]);
@@ -216,10 +216,10 @@ namespace Turnero.Tests
                 AlAbrir<Form>(mensaje => { aviso = Mensaje(mensaje); mensaje.Close(); });
                 Clic(lista, "btn_llamar");
             });
-            Clic(cliente, "btn_viewtTickets");
+            Clic(cliente, "btn_viewTickets");
             Assert.Equal("El ticket no está disponible", aviso);
             AlAbrir<Form>(mensaje => { aviso = Mensaje(mensaje); mensaje.Close(); });
-            Clic(cliente, "btn_viewtTickets");
+            Clic(cliente, "btn_viewTickets");
             Assert.Equal("No hay tickets disponibles", aviso);
             Assert.Empty(Recibidos("102"));
         }

@@ -53,10 +53,10 @@ namespace Turnero.Tests
             using (var reset = Mostrar(new lbl_letter()))
             {
                 Pulsar(reset, "lbl_group2");
-                Clic(reset, "tbn_up");
-                Clic(reset, "tbn_up");
+                Clic(reset, "btn_up");
+                Clic(reset, "btn_up");
                 Assert.Equal("C0", Mostrado(reset));
-                Clic(reset, "tbn_up");
+                Clic(reset, "btn_up");
                 Assert.Equal("A0", Mostrado(reset));
                 Clic(reset, "btn_down");
                 Campo<NumericUpDown>(reset, "num_counter").Value = 12;
