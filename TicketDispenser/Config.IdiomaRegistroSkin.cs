@@ -21,12 +21,12 @@ namespace TicketDispenser
         }
 
         /// <summary>
-        /// Called whenever focus leaves the prefix box, whether or not its text changed, so history
-        /// is saved even when nothing was edited.
+        /// Called whenever focus leaves the prefix box, whether or not its text changed, so the
+        /// group is stored even when nothing was edited.
         /// </summary>
         private void txt_prefix_Leave(object sender, EventArgs e)
         {
-            this.saveHistoryChanges();
+            this.saveGroupChanges();
         }
 
         /// <summary>

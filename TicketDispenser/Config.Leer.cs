@@ -377,7 +377,7 @@ namespace TicketDispenser
         /// All twelve groups share one set of editor controls. Choosing a group copies its held
         /// fields into them, and any text other than "1" to "12" leaves the editor as it was. This
         /// handler does not store the group being left; edits reach the g fields only through
-        /// saveHistoryChanges.
+        /// saveGroupChanges.
         /// </summary>
         private void cbox_groups_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -518,7 +518,7 @@ namespace TicketDispenser
         /// is not "1" to "12". Only the in-memory fields change here; the settings are written
         /// later by save_config.
         /// </summary>
-        public void saveHistoryChanges()
+        public void saveGroupChanges()
         {
             if (cbox_groups.Text == "1")
             {
@@ -649,23 +649,23 @@ namespace TicketDispenser
         /// </summary>
         private void num_group_x_Leave(object sender, EventArgs e)
         {
-            saveHistoryChanges();
+            saveGroupChanges();
         }
         private void num_group_y_Leave(object sender, EventArgs e)
         {
-            saveHistoryChanges();
+            saveGroupChanges();
         }
         private void num_group_w_Leave(object sender, EventArgs e)
         {
-            saveHistoryChanges();
+            saveGroupChanges();
         }
         private void num_group_h_Leave(object sender, EventArgs e)
         {
-            saveHistoryChanges();
+            saveGroupChanges();
         }
         private void txt_group_name_Leave(object sender, EventArgs e)
         {
-            saveHistoryChanges();
+            saveGroupChanges();
         }
 
         /// <summary>

@@ -33,7 +33,7 @@ namespace WindowsFormsApplication3
             InitializeComponent();
             leerConfiguracion();
 
-            Thread t = new Thread(new ThreadStart(server1));
+            Thread t = new Thread(new ThreadStart(escuchar));
             t.Start();
             myConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0; Data Source=" + Turnero.Properties.Settings.Default.conectionString + ";";
             try
@@ -285,7 +285,7 @@ namespace WindowsFormsApplication3
                 btn_viewTickets.Visible = false;
             }
         }
-        public void server1()
+        public void escuchar()
         {
 
 
@@ -335,7 +335,7 @@ namespace WindowsFormsApplication3
                             numero = data;
                         }
                         GenerateXmlFromClient(Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "DataFromServer.xml"), recibido.ToArray());//nuevo xml para recibir los datos
-                        msg1();
+                        procesarMensaje();
                     }
                     catch (Exception ex)
                     {
@@ -427,9 +427,9 @@ namespace WindowsFormsApplication3
             }
             return false;
         }
-        private void msg1()
+        private void procesarMensaje()
         {
-            if (this.InvokeRequired) this.Invoke(new MethodInvoker(this.msg1));
+            if (this.InvokeRequired) this.Invoke(new MethodInvoker(this.procesarMensaje));
             else
             {
                 ReadGeneratedXmlFromClient();

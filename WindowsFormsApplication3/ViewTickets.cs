@@ -26,7 +26,7 @@ namespace WindowsFormsApplication3
 
         public ViewTickets(string group)
         {
-            // Must run first: tes and the total label write into controls created here.
+            // Must run first: mostrarTickets and the total label write into controls created here.
             InitializeComponent();
             //Querying data
             getTickets(group);
@@ -35,7 +35,7 @@ namespace WindowsFormsApplication3
             // "Total:0".
             lbl_total.Text = "Total:" + listaTickets.Count;
 
-            tes();
+            mostrarTickets();
 
             if (Settings.Default.idioma == 0){
                 this.Text = "Pending tickets";
@@ -62,7 +62,7 @@ namespace WindowsFormsApplication3
         }
         
 
-        public void tes()
+        public void mostrarTickets()
         {
             for (int i = 0; i < listaTickets.Count; i++)
             {
