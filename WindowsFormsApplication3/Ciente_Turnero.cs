@@ -53,7 +53,6 @@ namespace WindowsFormsApplication3
 
             initializing = false;
         }
-        //end constructor
 
         private string numero;
         DateTime contador_tiempo;
@@ -61,15 +60,12 @@ namespace WindowsFormsApplication3
 
         string puesto;
         private bool is_add_button = false;
-        //nuevos
         string ip_destino;
         string puerto_destino;
         string puerto_local;
         int mostrar;
-        //end nuevos
         public void readConfigFromServer()
         {
-            // nuevos
             DataWindow d = new DataWindow();
             d.Type = 500;
             d.Client = puesto;
@@ -231,9 +227,7 @@ namespace WindowsFormsApplication3
 
             ClientSize = new Size(Turnero.Properties.Settings.Default.window_a, Turnero.Properties.Settings.Default.window_b);
 
-            //nuevised.
             this.MaximumSize = new System.Drawing.Size(Turnero.Properties.Settings.Default.window_a, Turnero.Properties.Settings.Default.window_b);
-            //final nuevised.
             ip_destino = Turnero.Properties.Settings.Default.ip_destino;
             puerto_destino = Turnero.Properties.Settings.Default.puerto_destino;
             puesto = Turnero.Properties.Settings.Default.puesto;
