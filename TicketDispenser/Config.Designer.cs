@@ -37,12 +37,12 @@ namespace TicketDispenser
             this.groupPrinter_footer = new System.Windows.Forms.GroupBox();
             this.lbl_printer_p_size = new System.Windows.Forms.Label();
             this.lbl_printer_p_font = new System.Windows.Forms.Label();
-            this.cbox_pie_tamaño = new System.Windows.Forms.NumericUpDown();
+            this.num_pie_tamaño = new System.Windows.Forms.NumericUpDown();
             this.cbox_pie_fuente = new System.Windows.Forms.ComboBox();
             this.txt_pie_texto = new System.Windows.Forms.TextBox();
             this.lbl_printer_p_text = new System.Windows.Forms.Label();
-            this.cbox_pie_y = new System.Windows.Forms.NumericUpDown();
-            this.cbox_pie_x = new System.Windows.Forms.NumericUpDown();
+            this.num_pie_y = new System.Windows.Forms.NumericUpDown();
+            this.num_pie_x = new System.Windows.Forms.NumericUpDown();
             this.label19 = new System.Windows.Forms.Label();
             this.label21 = new System.Windows.Forms.Label();
             this.lbl_printer_p_pos = new System.Windows.Forms.Label();
@@ -58,7 +58,7 @@ namespace TicketDispenser
             this.num_doc_x = new System.Windows.Forms.NumericUpDown();
             this.groupPrinter_prefix_letter_num = new System.Windows.Forms.GroupBox();
             this.lbl_printer_pln_size = new System.Windows.Forms.Label();
-            this.cbox_num_tamaño = new System.Windows.Forms.NumericUpDown();
+            this.num_numero_tamaño = new System.Windows.Forms.NumericUpDown();
             this.cbox_print_key = new System.Windows.Forms.ComboBox();
             this.lbl_printer_pln_key = new System.Windows.Forms.Label();
             this.lbl_printer_pln_font = new System.Windows.Forms.Label();
@@ -66,17 +66,17 @@ namespace TicketDispenser
             this.lbl_printer_pln_pos = new System.Windows.Forms.Label();
             this.label15 = new System.Windows.Forms.Label();
             this.label13 = new System.Windows.Forms.Label();
-            this.cbox_numero_y = new System.Windows.Forms.NumericUpDown();
-            this.cbox_numero_x = new System.Windows.Forms.NumericUpDown();
+            this.num_numero_y = new System.Windows.Forms.NumericUpDown();
+            this.num_numero_x = new System.Windows.Forms.NumericUpDown();
             this.groupPrinter_Title = new System.Windows.Forms.GroupBox();
             this.lbl_printer_t_size = new System.Windows.Forms.Label();
-            this.cbox_titulo_tam = new System.Windows.Forms.NumericUpDown();
+            this.num_titulo_tam = new System.Windows.Forms.NumericUpDown();
             this.lbl_printer_t_font = new System.Windows.Forms.Label();
             this.cbox_titulo_fuente = new System.Windows.Forms.ComboBox();
             this.txt_titulo = new System.Windows.Forms.TextBox();
             this.lbl_printer_t_text = new System.Windows.Forms.Label();
-            this.cbox_titulo_y = new System.Windows.Forms.NumericUpDown();
-            this.cbox_titulo_x = new System.Windows.Forms.NumericUpDown();
+            this.num_titulo_y = new System.Windows.Forms.NumericUpDown();
+            this.num_titulo_x = new System.Windows.Forms.NumericUpDown();
             this.label5 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
             this.lbl_printer_t_pos = new System.Windows.Forms.Label();
@@ -207,21 +207,21 @@ namespace TicketDispenser
             ((System.ComponentModel.ISupportInitialize)(this.num_hora_y)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.num_hora_x)).BeginInit();
             this.groupPrinter_footer.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.cbox_pie_tamaño)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cbox_pie_y)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cbox_pie_x)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.num_pie_tamaño)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.num_pie_y)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.num_pie_x)).BeginInit();
             this.groupBox1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.num_doc_size)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.num_doc_y)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.num_doc_x)).BeginInit();
             this.groupPrinter_prefix_letter_num.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.cbox_num_tamaño)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cbox_numero_y)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cbox_numero_x)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.num_numero_tamaño)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.num_numero_y)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.num_numero_x)).BeginInit();
             this.groupPrinter_Title.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.cbox_titulo_tam)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cbox_titulo_y)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cbox_titulo_x)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.num_titulo_tam)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.num_titulo_y)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.num_titulo_x)).BeginInit();
             this.tab_grupos.SuspendLayout();
             this.gbox_counters.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.num_number_max)).BeginInit();
@@ -550,12 +550,12 @@ namespace TicketDispenser
             // 
             this.groupPrinter_footer.Controls.Add(this.lbl_printer_p_size);
             this.groupPrinter_footer.Controls.Add(this.lbl_printer_p_font);
-            this.groupPrinter_footer.Controls.Add(this.cbox_pie_tamaño);
+            this.groupPrinter_footer.Controls.Add(this.num_pie_tamaño);
             this.groupPrinter_footer.Controls.Add(this.cbox_pie_fuente);
             this.groupPrinter_footer.Controls.Add(this.txt_pie_texto);
             this.groupPrinter_footer.Controls.Add(this.lbl_printer_p_text);
-            this.groupPrinter_footer.Controls.Add(this.cbox_pie_y);
-            this.groupPrinter_footer.Controls.Add(this.cbox_pie_x);
+            this.groupPrinter_footer.Controls.Add(this.num_pie_y);
+            this.groupPrinter_footer.Controls.Add(this.num_pie_x);
             this.groupPrinter_footer.Controls.Add(this.label19);
             this.groupPrinter_footer.Controls.Add(this.label21);
             this.groupPrinter_footer.Controls.Add(this.lbl_printer_p_pos);
@@ -584,18 +584,18 @@ namespace TicketDispenser
             this.lbl_printer_p_font.TabIndex = 16;
             this.lbl_printer_p_font.Text = "Fuente:";
             // 
-            // cbox_pie_tamaño
+            // num_pie_tamaño
             // 
-            this.cbox_pie_tamaño.Location = new System.Drawing.Point(256, 65);
-            this.cbox_pie_tamaño.Maximum = new decimal(new int[] {
+            this.num_pie_tamaño.Location = new System.Drawing.Point(256, 65);
+            this.num_pie_tamaño.Maximum = new decimal(new int[] {
                 2000,
                 0,
                 0,
                 0});
-            this.cbox_pie_tamaño.Name = "cbox_pie_tamaño";
-            this.cbox_pie_tamaño.Size = new System.Drawing.Size(39, 20);
-            this.cbox_pie_tamaño.TabIndex = 19;
-            this.cbox_pie_tamaño.TabStop = false;
+            this.num_pie_tamaño.Name = "num_pie_tamaño";
+            this.num_pie_tamaño.Size = new System.Drawing.Size(39, 20);
+            this.num_pie_tamaño.TabIndex = 19;
+            this.num_pie_tamaño.TabStop = false;
             // 
             // cbox_pie_fuente
             // 
@@ -623,31 +623,31 @@ namespace TicketDispenser
             this.lbl_printer_p_text.TabIndex = 13;
             this.lbl_printer_p_text.Text = "Texto:";
             // 
-            // cbox_pie_y
+            // num_pie_y
             // 
-            this.cbox_pie_y.Location = new System.Drawing.Point(158, 15);
-            this.cbox_pie_y.Maximum = new decimal(new int[] {
+            this.num_pie_y.Location = new System.Drawing.Point(158, 15);
+            this.num_pie_y.Maximum = new decimal(new int[] {
                 2000,
                 0,
                 0,
                 0});
-            this.cbox_pie_y.Name = "cbox_pie_y";
-            this.cbox_pie_y.Size = new System.Drawing.Size(39, 20);
-            this.cbox_pie_y.TabIndex = 12;
-            this.cbox_pie_y.TabStop = false;
+            this.num_pie_y.Name = "num_pie_y";
+            this.num_pie_y.Size = new System.Drawing.Size(39, 20);
+            this.num_pie_y.TabIndex = 12;
+            this.num_pie_y.TabStop = false;
             // 
-            // cbox_pie_x
+            // num_pie_x
             // 
-            this.cbox_pie_x.Location = new System.Drawing.Point(90, 15);
-            this.cbox_pie_x.Maximum = new decimal(new int[] {
+            this.num_pie_x.Location = new System.Drawing.Point(90, 15);
+            this.num_pie_x.Maximum = new decimal(new int[] {
                 2000,
                 0,
                 0,
                 0});
-            this.cbox_pie_x.Name = "cbox_pie_x";
-            this.cbox_pie_x.Size = new System.Drawing.Size(39, 20);
-            this.cbox_pie_x.TabIndex = 11;
-            this.cbox_pie_x.TabStop = false;
+            this.num_pie_x.Name = "num_pie_x";
+            this.num_pie_x.Size = new System.Drawing.Size(39, 20);
+            this.num_pie_x.TabIndex = 11;
+            this.num_pie_x.TabStop = false;
             // 
             // label19
             // 
@@ -791,7 +791,7 @@ namespace TicketDispenser
             // groupPrinter_prefix_letter_num
             // 
             this.groupPrinter_prefix_letter_num.Controls.Add(this.lbl_printer_pln_size);
-            this.groupPrinter_prefix_letter_num.Controls.Add(this.cbox_num_tamaño);
+            this.groupPrinter_prefix_letter_num.Controls.Add(this.num_numero_tamaño);
             this.groupPrinter_prefix_letter_num.Controls.Add(this.cbox_print_key);
             this.groupPrinter_prefix_letter_num.Controls.Add(this.lbl_printer_pln_key);
             this.groupPrinter_prefix_letter_num.Controls.Add(this.lbl_printer_pln_font);
@@ -799,8 +799,8 @@ namespace TicketDispenser
             this.groupPrinter_prefix_letter_num.Controls.Add(this.lbl_printer_pln_pos);
             this.groupPrinter_prefix_letter_num.Controls.Add(this.label15);
             this.groupPrinter_prefix_letter_num.Controls.Add(this.label13);
-            this.groupPrinter_prefix_letter_num.Controls.Add(this.cbox_numero_y);
-            this.groupPrinter_prefix_letter_num.Controls.Add(this.cbox_numero_x);
+            this.groupPrinter_prefix_letter_num.Controls.Add(this.num_numero_y);
+            this.groupPrinter_prefix_letter_num.Controls.Add(this.num_numero_x);
             this.groupPrinter_prefix_letter_num.Location = new System.Drawing.Point(12, 124);
             this.groupPrinter_prefix_letter_num.Name = "groupPrinter_prefix_letter_num";
             this.groupPrinter_prefix_letter_num.Size = new System.Drawing.Size(329, 70);
@@ -817,18 +817,18 @@ namespace TicketDispenser
             this.lbl_printer_pln_size.TabIndex = 11;
             this.lbl_printer_pln_size.Text = "Tamaño:";
             // 
-            // cbox_num_tamaño
+            // num_numero_tamaño
             // 
-            this.cbox_num_tamaño.Location = new System.Drawing.Point(256, 45);
-            this.cbox_num_tamaño.Maximum = new decimal(new int[] {
+            this.num_numero_tamaño.Location = new System.Drawing.Point(256, 45);
+            this.num_numero_tamaño.Maximum = new decimal(new int[] {
                 2000,
                 0,
                 0,
                 0});
-            this.cbox_num_tamaño.Name = "cbox_num_tamaño";
-            this.cbox_num_tamaño.Size = new System.Drawing.Size(39, 20);
-            this.cbox_num_tamaño.TabIndex = 10;
-            this.cbox_num_tamaño.TabStop = false;
+            this.num_numero_tamaño.Name = "num_numero_tamaño";
+            this.num_numero_tamaño.Size = new System.Drawing.Size(39, 20);
+            this.num_numero_tamaño.TabIndex = 10;
+            this.num_numero_tamaño.TabStop = false;
             // 
             // cbox_print_key
             // 
@@ -910,42 +910,42 @@ namespace TicketDispenser
             this.label13.TabIndex = 9;
             this.label13.Text = "Y:";
             // 
-            // cbox_numero_y
+            // num_numero_y
             // 
-            this.cbox_numero_y.Location = new System.Drawing.Point(154, 20);
-            this.cbox_numero_y.Maximum = new decimal(new int[] {
+            this.num_numero_y.Location = new System.Drawing.Point(154, 20);
+            this.num_numero_y.Maximum = new decimal(new int[] {
                 2000,
                 0,
                 0,
                 0});
-            this.cbox_numero_y.Name = "cbox_numero_y";
-            this.cbox_numero_y.Size = new System.Drawing.Size(39, 20);
-            this.cbox_numero_y.TabIndex = 12;
-            this.cbox_numero_y.TabStop = false;
+            this.num_numero_y.Name = "num_numero_y";
+            this.num_numero_y.Size = new System.Drawing.Size(39, 20);
+            this.num_numero_y.TabIndex = 12;
+            this.num_numero_y.TabStop = false;
             // 
-            // cbox_numero_x
+            // num_numero_x
             // 
-            this.cbox_numero_x.Location = new System.Drawing.Point(86, 20);
-            this.cbox_numero_x.Maximum = new decimal(new int[] {
+            this.num_numero_x.Location = new System.Drawing.Point(86, 20);
+            this.num_numero_x.Maximum = new decimal(new int[] {
                 2000,
                 0,
                 0,
                 0});
-            this.cbox_numero_x.Name = "cbox_numero_x";
-            this.cbox_numero_x.Size = new System.Drawing.Size(39, 20);
-            this.cbox_numero_x.TabIndex = 11;
-            this.cbox_numero_x.TabStop = false;
+            this.num_numero_x.Name = "num_numero_x";
+            this.num_numero_x.Size = new System.Drawing.Size(39, 20);
+            this.num_numero_x.TabIndex = 11;
+            this.num_numero_x.TabStop = false;
             // 
             // groupPrinter_Title
             // 
             this.groupPrinter_Title.Controls.Add(this.lbl_printer_t_size);
-            this.groupPrinter_Title.Controls.Add(this.cbox_titulo_tam);
+            this.groupPrinter_Title.Controls.Add(this.num_titulo_tam);
             this.groupPrinter_Title.Controls.Add(this.lbl_printer_t_font);
             this.groupPrinter_Title.Controls.Add(this.cbox_titulo_fuente);
             this.groupPrinter_Title.Controls.Add(this.txt_titulo);
             this.groupPrinter_Title.Controls.Add(this.lbl_printer_t_text);
-            this.groupPrinter_Title.Controls.Add(this.cbox_titulo_y);
-            this.groupPrinter_Title.Controls.Add(this.cbox_titulo_x);
+            this.groupPrinter_Title.Controls.Add(this.num_titulo_y);
+            this.groupPrinter_Title.Controls.Add(this.num_titulo_x);
             this.groupPrinter_Title.Controls.Add(this.label5);
             this.groupPrinter_Title.Controls.Add(this.label3);
             this.groupPrinter_Title.Controls.Add(this.lbl_printer_t_pos);
@@ -965,18 +965,18 @@ namespace TicketDispenser
             this.lbl_printer_t_size.TabIndex = 9;
             this.lbl_printer_t_size.Text = "Tamaño:";
             // 
-            // cbox_titulo_tam
+            // num_titulo_tam
             // 
-            this.cbox_titulo_tam.Location = new System.Drawing.Point(255, 68);
-            this.cbox_titulo_tam.Maximum = new decimal(new int[] {
+            this.num_titulo_tam.Location = new System.Drawing.Point(255, 68);
+            this.num_titulo_tam.Maximum = new decimal(new int[] {
                 2000,
                 0,
                 0,
                 0});
-            this.cbox_titulo_tam.Name = "cbox_titulo_tam";
-            this.cbox_titulo_tam.Size = new System.Drawing.Size(39, 20);
-            this.cbox_titulo_tam.TabIndex = 8;
-            this.cbox_titulo_tam.TabStop = false;
+            this.num_titulo_tam.Name = "num_titulo_tam";
+            this.num_titulo_tam.Size = new System.Drawing.Size(39, 20);
+            this.num_titulo_tam.TabIndex = 8;
+            this.num_titulo_tam.TabStop = false;
             // 
             // lbl_printer_t_font
             // 
@@ -1013,31 +1013,31 @@ namespace TicketDispenser
             this.lbl_printer_t_text.TabIndex = 4;
             this.lbl_printer_t_text.Text = "Texto:";
             // 
-            // cbox_titulo_y
+            // num_titulo_y
             // 
-            this.cbox_titulo_y.Location = new System.Drawing.Point(154, 18);
-            this.cbox_titulo_y.Maximum = new decimal(new int[] {
+            this.num_titulo_y.Location = new System.Drawing.Point(154, 18);
+            this.num_titulo_y.Maximum = new decimal(new int[] {
                 2000,
                 0,
                 0,
                 0});
-            this.cbox_titulo_y.Name = "cbox_titulo_y";
-            this.cbox_titulo_y.Size = new System.Drawing.Size(39, 20);
-            this.cbox_titulo_y.TabIndex = 3;
-            this.cbox_titulo_y.TabStop = false;
+            this.num_titulo_y.Name = "num_titulo_y";
+            this.num_titulo_y.Size = new System.Drawing.Size(39, 20);
+            this.num_titulo_y.TabIndex = 3;
+            this.num_titulo_y.TabStop = false;
             // 
-            // cbox_titulo_x
+            // num_titulo_x
             // 
-            this.cbox_titulo_x.Location = new System.Drawing.Point(86, 18);
-            this.cbox_titulo_x.Maximum = new decimal(new int[] {
+            this.num_titulo_x.Location = new System.Drawing.Point(86, 18);
+            this.num_titulo_x.Maximum = new decimal(new int[] {
                 2000,
                 0,
                 0,
                 0});
-            this.cbox_titulo_x.Name = "cbox_titulo_x";
-            this.cbox_titulo_x.Size = new System.Drawing.Size(39, 20);
-            this.cbox_titulo_x.TabIndex = 2;
-            this.cbox_titulo_x.TabStop = false;
+            this.num_titulo_x.Name = "num_titulo_x";
+            this.num_titulo_x.Size = new System.Drawing.Size(39, 20);
+            this.num_titulo_x.TabIndex = 2;
+            this.num_titulo_x.TabStop = false;
             // 
             // label5
             // 
@@ -2339,9 +2339,9 @@ namespace TicketDispenser
             ((System.ComponentModel.ISupportInitialize)(this.num_hora_x)).EndInit();
             this.groupPrinter_footer.ResumeLayout(false);
             this.groupPrinter_footer.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.cbox_pie_tamaño)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cbox_pie_y)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cbox_pie_x)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.num_pie_tamaño)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.num_pie_y)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.num_pie_x)).EndInit();
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.num_doc_size)).EndInit();
@@ -2349,14 +2349,14 @@ namespace TicketDispenser
             ((System.ComponentModel.ISupportInitialize)(this.num_doc_x)).EndInit();
             this.groupPrinter_prefix_letter_num.ResumeLayout(false);
             this.groupPrinter_prefix_letter_num.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.cbox_num_tamaño)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cbox_numero_y)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cbox_numero_x)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.num_numero_tamaño)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.num_numero_y)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.num_numero_x)).EndInit();
             this.groupPrinter_Title.ResumeLayout(false);
             this.groupPrinter_Title.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.cbox_titulo_tam)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cbox_titulo_y)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cbox_titulo_x)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.num_titulo_tam)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.num_titulo_y)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.num_titulo_x)).EndInit();
             this.tab_grupos.ResumeLayout(false);
             this.gbox_counters.ResumeLayout(false);
             this.gbox_counters.PerformLayout();

@@ -134,21 +134,19 @@ namespace TicketDispenser
             Properties.Settings.Default.hora_y = Convert.ToInt32(num_hora_y.Value);
             Properties.Settings.Default.impresora_imagen = txt_imprimir_imagen.Text;
             Properties.Settings.Default.titulo_fuente = cbox_titulo_fuente.Text;
-            // This control is read through Value and converted to int like the other numeric
-            // inputs, despite its cbox prefix.
-            Properties.Settings.Default.print_titulo_x = Convert.ToInt32(cbox_titulo_x.Value);
-            Properties.Settings.Default.print_titulo_y = Convert.ToInt32(cbox_titulo_y.Value);
+            Properties.Settings.Default.print_titulo_x = Convert.ToInt32(num_titulo_x.Value);
+            Properties.Settings.Default.print_titulo_y = Convert.ToInt32(num_titulo_y.Value);
             Properties.Settings.Default.print_titulo_texto = txt_titulo.Text;
-            Properties.Settings.Default.print_titulo_tam = Convert.ToInt32(cbox_titulo_tam.Value);
+            Properties.Settings.Default.print_titulo_tam = Convert.ToInt32(num_titulo_tam.Value);
             Properties.Settings.Default.numero_fuente = cbox_numero_fuente.Text;
-            Properties.Settings.Default.print_numero_tam = Convert.ToInt32(cbox_num_tamaño.Value);
-            Properties.Settings.Default.print_numero_x = Convert.ToInt32(cbox_numero_x.Value);
-            Properties.Settings.Default.print_numero_y = Convert.ToInt32(cbox_numero_y.Value);
+            Properties.Settings.Default.print_numero_tam = Convert.ToInt32(num_numero_tamaño.Value);
+            Properties.Settings.Default.print_numero_x = Convert.ToInt32(num_numero_x.Value);
+            Properties.Settings.Default.print_numero_y = Convert.ToInt32(num_numero_y.Value);
             Properties.Settings.Default.pie_fuente = cbox_pie_fuente.Text;
-            Properties.Settings.Default.print_pie_x = Convert.ToInt32(cbox_pie_x.Value);
-            Properties.Settings.Default.print_pie_y = Convert.ToInt32(cbox_pie_y.Value);
+            Properties.Settings.Default.print_pie_x = Convert.ToInt32(num_pie_x.Value);
+            Properties.Settings.Default.print_pie_y = Convert.ToInt32(num_pie_y.Value);
             Properties.Settings.Default.print_pie_texto = txt_pie_texto.Text;
-            Properties.Settings.Default.print_pie_tam = Convert.ToInt32(cbox_pie_tamaño.Value);
+            Properties.Settings.Default.print_pie_tam = Convert.ToInt32(num_pie_tamaño.Value);
             Properties.Settings.Default.print_key = cbox_print_key.Text;
 
             Properties.Settings.Default.g1_prefix = g1_prefix;

@@ -196,19 +196,19 @@ namespace TicketDispenser
             cbox_titulo_fuente.Text = Properties.Settings.Default.titulo_fuente;
             // The title, number and footer layout follows. Each gets a font name, an x and y
             // position, a size and, for title and footer, a text.
-            cbox_titulo_x.Value = Properties.Settings.Default.print_titulo_x;
-            cbox_titulo_y.Value = Properties.Settings.Default.print_titulo_y;
+            num_titulo_x.Value = Properties.Settings.Default.print_titulo_x;
+            num_titulo_y.Value = Properties.Settings.Default.print_titulo_y;
             txt_titulo.Text = Properties.Settings.Default.print_titulo_texto;
-            cbox_titulo_tam.Value = Properties.Settings.Default.print_titulo_tam;
+            num_titulo_tam.Value = Properties.Settings.Default.print_titulo_tam;
             cbox_numero_fuente.Text = Properties.Settings.Default.numero_fuente;
-            cbox_num_tamaño.Value = Properties.Settings.Default.print_numero_tam;
-            cbox_numero_x.Value = Properties.Settings.Default.print_numero_x;
-            cbox_numero_y.Value = Properties.Settings.Default.print_numero_y;
+            num_numero_tamaño.Value = Properties.Settings.Default.print_numero_tam;
+            num_numero_x.Value = Properties.Settings.Default.print_numero_x;
+            num_numero_y.Value = Properties.Settings.Default.print_numero_y;
             cbox_pie_fuente.Text = Properties.Settings.Default.pie_fuente;
-            cbox_pie_x.Value = Properties.Settings.Default.print_pie_x;
-            cbox_pie_y.Value = Properties.Settings.Default.print_pie_y;
+            num_pie_x.Value = Properties.Settings.Default.print_pie_x;
+            num_pie_y.Value = Properties.Settings.Default.print_pie_y;
             txt_pie_texto.Text = Properties.Settings.Default.print_pie_texto;
-            cbox_pie_tamaño.Value = Properties.Settings.Default.print_pie_tam;
+            num_pie_tamaño.Value = Properties.Settings.Default.print_pie_tam;
             cbox_print_key.Text = Properties.Settings.Default.print_key;
 
             // GetProperties returns both the static named colors and instance members such as R or

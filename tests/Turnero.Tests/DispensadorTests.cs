@@ -71,8 +71,8 @@ namespace Turnero.Tests
             using (var config = Mostrar(new Config()))
             {
                 Campo<TextBox>(config, "txt_titulo").Text = "Bienvenido";
-                Campo<NumericUpDown>(config, "cbox_titulo_x").Value = 15;
-                Campo<NumericUpDown>(config, "cbox_num_tamaño").Value = 40;
+                Campo<NumericUpDown>(config, "num_titulo_x").Value = 15;
+                Campo<NumericUpDown>(config, "num_numero_tamaño").Value = 40;
                 Campo<TextBox>(config, "txt_pie_texto").Text = "Gracias";
                 Campo<ComboBox>(config, "cbox_print_key").Text = "F9";
                 Campo<TextBox>(config, "txt_imprimir_imagen").Text = "/tmp/logo.bmp";
@@ -81,8 +81,8 @@ namespace Turnero.Tests
             using (var config = Mostrar(new Config()))
             {
                 Assert.Equal("Bienvenido", Campo<TextBox>(config, "txt_titulo").Text);
-                Assert.Equal(15, Campo<NumericUpDown>(config, "cbox_titulo_x").Value);
-                Assert.Equal(40, Campo<NumericUpDown>(config, "cbox_num_tamaño").Value);
+                Assert.Equal(15, Campo<NumericUpDown>(config, "num_titulo_x").Value);
+                Assert.Equal(40, Campo<NumericUpDown>(config, "num_numero_tamaño").Value);
                 Assert.Equal("Gracias", Campo<TextBox>(config, "txt_pie_texto").Text);
                 Assert.Equal("F9", Campo<ComboBox>(config, "cbox_print_key").Text);
                 Assert.Equal("/tmp/logo.bmp", Campo<TextBox>(config, "txt_imprimir_imagen").Text);
